@@ -1,0 +1,12 @@
+namespace PrilaDex.BT360Deploy.EnvironmentMgmtServiceReference {
+    using System.Runtime.Serialization;
+    using System;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="EnvironmentMgmtServiceRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/environmentMgmt/1.0")]
+    [System.SerializableAttribute()]
+    public partial class EnvironmentMgmtServiceRequest : BaseRequest {
+        }
+}

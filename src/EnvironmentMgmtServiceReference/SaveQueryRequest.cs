@@ -1,0 +1,27 @@
+namespace PrilaDex.BT360Deploy.EnvironmentMgmtServiceReference {
+    using System.Runtime.Serialization;
+    using System;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SaveQueryRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/environmentMgmt/1.0")]
+    [System.SerializableAttribute()]
+    public partial class SaveQueryRequest : BaseRequest {
+        
+        private SaveQuery queryField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+        public SaveQuery query {
+            get {
+                return this.queryField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.queryField, value) != true)) {
+                    this.queryField = value;
+                    this.RaisePropertyChanged("query");
+                }
+            }
+        }
+    }
+}

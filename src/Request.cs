@@ -1,0 +1,11 @@
+namespace PrilaDex.BT360Deploy
+{
+    public class Request
+    {
+        public Context context { get; set; }
+        /// <summary>
+        /// Every request carries the caller context alongside the alert definition.
+        /// </summary>
+        public UserAlertRequest alarm {get;set;}
+    }
+}
