@@ -20,7 +20,7 @@ namespace PrilaDex.BT360Deploy
             Options options = new Options();
             // ParseArguments returns false when the required folder path is missing, and the tool
             // then exits without deploying.
-            bool result = CommandLine.Parser.Default.ParseArguments(args, options);
+            bool result = CommandLine.Parser.Default.ParseArguments(() => options, args).Tag == CommandLine.ParserResultType.Parsed;
             if (!result)
             {
                 return;
