@@ -6,6 +6,6 @@ namespace PrilaDex.BT360Deploy
         /// <summary>
         /// Every request carries the caller context alongside the alert definition.
         /// </summary>
-        public UserAlertRequest alarm {get;set;}
+        public BizTalkGroupServiceReference.UserAlarm alarm {get;set;}
     }
 }

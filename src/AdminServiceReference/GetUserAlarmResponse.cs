@@ -11,10 +11,10 @@ namespace PrilaDex.BT360Deploy.AdminServiceReference {
     public partial class GetUserAlarmResponse : BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private UserAlarm userAlarmField;
+        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.UserAlarm userAlarmField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public UserAlarm userAlarm {
+        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.UserAlarm userAlarm {
             get {
                 return this.userAlarmField;
             }

@@ -71,19 +71,19 @@ namespace PrilaDex.BT360Deploy.AdminServiceReference {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetPurgingPolicy", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetPurgingPolicyRespo" +
             "nse")]
-        GetPurgingPolicyResponse GetPurgingPolicy();
+        PrilaDex.BT360Deploy.BizTalkGroupServiceReference.GetPurgingPolicyResponse GetPurgingPolicy();
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetPurgingPolicy", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetPurgingPolicyRespo" +
             "nse")]
-        System.Threading.Tasks.Task<GetPurgingPolicyResponse> GetPurgingPolicyAsync();
+        System.Threading.Tasks.Task<PrilaDex.BT360Deploy.BizTalkGroupServiceReference.GetPurgingPolicyResponse> GetPurgingPolicyAsync();
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetBizTalk360Info", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetBizTalk360InfoRes" +
             "ponse")]
-        GetBizTalk360InfoResponse GetBizTalk360Info();
+        PrilaDex.BT360Deploy.BizTalkGroupServiceReference.GetBizTalk360InfoResponse GetBizTalk360Info();
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetBizTalk360Info", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetBizTalk360InfoRes" +
             "ponse")]
-        System.Threading.Tasks.Task<GetBizTalk360InfoResponse> GetBizTalk360InfoAsync();
+        System.Threading.Tasks.Task<PrilaDex.BT360Deploy.BizTalkGroupServiceReference.GetBizTalk360InfoResponse> GetBizTalk360InfoAsync();
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetBizTalk360ToDoList", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetBizTalk360ToDoLi" +
             "stResponse")]
@@ -106,12 +106,12 @@ namespace PrilaDex.BT360Deploy.AdminServiceReference {
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetDbCompatibilityInfo" +
             "", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetDbCompatibilityInfo" +
             "Response")]
-        GetDbCompatibilityInfoResponse GetDbCompatibilityInfo();
+        PrilaDex.BT360Deploy.BizTalkGroupServiceReference.GetDbCompatibilityInfoResponse GetDbCompatibilityInfo();
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetDbCompatibilityInfo" +
             "", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetDbCompatibilityInfo" +
             "Response")]
-        System.Threading.Tasks.Task<GetDbCompatibilityInfoResponse> GetDbCompatibilityInfoAsync();
+        System.Threading.Tasks.Task<PrilaDex.BT360Deploy.BizTalkGroupServiceReference.GetDbCompatibilityInfoResponse> GetDbCompatibilityInfoAsync();
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetTimeZonesAndDateTim" +
             "eFormats", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetTimeZonesAndDateTim" +
@@ -146,30 +146,30 @@ namespace PrilaDex.BT360Deploy.AdminServiceReference {
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/ManageGlobalProperties" +
             "", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/ManageGlobalProperties" +
             "Response")]
-        ManageGlobalPropertiesResponse ManageGlobalProperties(NameValueList nameValueList);
+        PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ManageGlobalPropertiesResponse ManageGlobalProperties(NameValueList nameValueList);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/ManageGlobalProperties" +
             "", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/ManageGlobalProperties" +
             "Response")]
-        System.Threading.Tasks.Task<ManageGlobalPropertiesResponse> ManageGlobalPropertiesAsync(NameValueList nameValueList);
+        System.Threading.Tasks.Task<PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ManageGlobalPropertiesResponse> ManageGlobalPropertiesAsync(NameValueList nameValueList);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/InitialOnboarding", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/InitialOnboardingResp" +
             "onse")]
-        InitialOnboardingResponse InitialOnboarding(InitialOnboardingRequest request);
+        PrilaDex.BT360Deploy.BizTalkGroupServiceReference.InitialOnboardingResponse InitialOnboarding(InitialOnboardingRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/InitialOnboarding", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/InitialOnboardingResp" +
             "onse")]
-        System.Threading.Tasks.Task<InitialOnboardingResponse> InitialOnboardingAsync(InitialOnboardingRequest request);
+        System.Threading.Tasks.Task<PrilaDex.BT360Deploy.BizTalkGroupServiceReference.InitialOnboardingResponse> InitialOnboardingAsync(InitialOnboardingRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetApiAuthDocumentati" +
             "on", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetApiAuthDocumentati" +
             "onResponse")]
-        GetApiAuthDocumentationResponse GetApiAuthDocumentation();
+        PrilaDex.BT360Deploy.BizTalkGroupServiceReference.GetApiAuthDocumentationResponse GetApiAuthDocumentation();
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetApiAuthDocumentati" +
             "on", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetApiAuthDocumentati" +
             "onResponse")]
-        System.Threading.Tasks.Task<GetApiAuthDocumentationResponse> GetApiAuthDocumentationAsync();
+        System.Threading.Tasks.Task<PrilaDex.BT360Deploy.BizTalkGroupServiceReference.GetApiAuthDocumentationResponse> GetApiAuthDocumentationAsync();
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/UpdateEsbExceptionDbCo" +
             "nfig", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/UpdateEsbExceptionDbCo" +
@@ -200,10 +200,10 @@ namespace PrilaDex.BT360Deploy.AdminServiceReference {
         System.Threading.Tasks.Task<ValidateEsbPortalSettingResponse> ValidateEsbPortalSettingAsync(ValidateEsbPortalSettingRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetProfile", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetProfileResponse")]
-        GetProfileResponse GetProfile(string environmentId);
+        PrilaDex.BT360Deploy.BizTalkGroupServiceReference.GetProfileResponse GetProfile(string environmentId);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetProfile", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetProfileResponse")]
-        System.Threading.Tasks.Task<GetProfileResponse> GetProfileAsync(string environmentId);
+        System.Threading.Tasks.Task<PrilaDex.BT360Deploy.BizTalkGroupServiceReference.GetProfileResponse> GetProfileAsync(string environmentId);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetUserProfile", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetUserProfileResp" +
             "onse")]
@@ -400,48 +400,48 @@ namespace PrilaDex.BT360Deploy.AdminServiceReference {
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetLicenseActivations" +
             "", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetLicenseActivations" +
             "Response")]
-        GetLicenseActivationsResponse GetLicenseActivations();
+        PrilaDex.BT360Deploy.BizTalkGroupServiceReference.GetLicenseActivationsResponse GetLicenseActivations();
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetLicenseActivations" +
             "", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetLicenseActivations" +
             "Response")]
-        System.Threading.Tasks.Task<GetLicenseActivationsResponse> GetLicenseActivationsAsync();
+        System.Threading.Tasks.Task<PrilaDex.BT360Deploy.BizTalkGroupServiceReference.GetLicenseActivationsResponse> GetLicenseActivationsAsync();
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/LicenseActivation", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/LicenseActivationR" +
             "esponse")]
-        LicenseActivationResponse LicenseActivation(LicenseActivationRequest request);
+        PrilaDex.BT360Deploy.BizTalkGroupServiceReference.LicenseActivationResponse LicenseActivation(LicenseActivationRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/LicenseActivation", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/LicenseActivationR" +
             "esponse")]
-        System.Threading.Tasks.Task<LicenseActivationResponse> LicenseActivationAsync(LicenseActivationRequest request);
+        System.Threading.Tasks.Task<PrilaDex.BT360Deploy.BizTalkGroupServiceReference.LicenseActivationResponse> LicenseActivationAsync(LicenseActivationRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/LicenseDeactivation", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/LicenseDeactivati" +
             "onResponse")]
-        LicenseDeactivationResponse LicenseDeactivation(LicenseDeactivationRequest request);
+        PrilaDex.BT360Deploy.BizTalkGroupServiceReference.LicenseDeactivationResponse LicenseDeactivation(LicenseDeactivationRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/LicenseDeactivation", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/LicenseDeactivati" +
             "onResponse")]
-        System.Threading.Tasks.Task<LicenseDeactivationResponse> LicenseDeactivationAsync(LicenseDeactivationRequest request);
+        System.Threading.Tasks.Task<PrilaDex.BT360Deploy.BizTalkGroupServiceReference.LicenseDeactivationResponse> LicenseDeactivationAsync(LicenseDeactivationRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/RemoveLicenseActivati" +
             "on", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/RemoveLicenseActivati" +
             "onResponse")]
-        RemoveLicenseActivationResponse RemoveLicenseActivation(RemoveLicenseActivationRequest request);
+        PrilaDex.BT360Deploy.BizTalkGroupServiceReference.RemoveLicenseActivationResponse RemoveLicenseActivation(RemoveLicenseActivationRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/RemoveLicenseActivati" +
             "on", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/RemoveLicenseActivati" +
             "onResponse")]
-        System.Threading.Tasks.Task<RemoveLicenseActivationResponse> RemoveLicenseActivationAsync(RemoveLicenseActivationRequest request);
+        System.Threading.Tasks.Task<PrilaDex.BT360Deploy.BizTalkGroupServiceReference.RemoveLicenseActivationResponse> RemoveLicenseActivationAsync(RemoveLicenseActivationRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/SubmitManualLicenseAc" +
             "tivation", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/SubmitManualLicenseAc" +
             "tivationResponse")]
-        SubmitManualLicenseActivationResponse SubmitManualLicenseActivation(SubmitManualLicenseActivationRequest request);
+        PrilaDex.BT360Deploy.BizTalkGroupServiceReference.SubmitManualLicenseActivationResponse SubmitManualLicenseActivation(SubmitManualLicenseActivationRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/SubmitManualLicenseAc" +
             "tivation", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/SubmitManualLicenseAc" +
             "tivationResponse")]
-        System.Threading.Tasks.Task<SubmitManualLicenseActivationResponse> SubmitManualLicenseActivationAsync(SubmitManualLicenseActivationRequest request);
+        System.Threading.Tasks.Task<PrilaDex.BT360Deploy.BizTalkGroupServiceReference.SubmitManualLicenseActivationResponse> SubmitManualLicenseActivationAsync(SubmitManualLicenseActivationRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetExternalIntegratio" +
             "nWidgetList", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetExternalIntegratio" +
@@ -496,22 +496,22 @@ namespace PrilaDex.BT360Deploy.AdminServiceReference {
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/DeleteExternalIntegra" +
             "tionWidget", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/DeleteExternalIntegra" +
             "tionWidgetResponse")]
-        DeleteExternalIntegrationWidgetResponse DeleteExternalIntegrationWidget(ExternalIntegrationWidget widget);
+        PrilaDex.BT360Deploy.BizTalkGroupServiceReference.DeleteExternalIntegrationWidgetResponse DeleteExternalIntegrationWidget(ExternalIntegrationWidget widget);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/DeleteExternalIntegra" +
             "tionWidget", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/DeleteExternalIntegra" +
             "tionWidgetResponse")]
-        System.Threading.Tasks.Task<DeleteExternalIntegrationWidgetResponse> DeleteExternalIntegrationWidgetAsync(ExternalIntegrationWidget widget);
+        System.Threading.Tasks.Task<PrilaDex.BT360Deploy.BizTalkGroupServiceReference.DeleteExternalIntegrationWidgetResponse> DeleteExternalIntegrationWidgetAsync(ExternalIntegrationWidget widget);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetExternalIntegratio" +
             "nPlaceHolderList", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetExternalIntegratio" +
             "nPlaceHolderListResponse")]
-        GetExternalIntegrationPlaceHolderListResponse GetExternalIntegrationPlaceHolderList();
+        PrilaDex.BT360Deploy.BizTalkGroupServiceReference.GetExternalIntegrationPlaceHolderListResponse GetExternalIntegrationPlaceHolderList();
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetExternalIntegratio" +
             "nPlaceHolderList", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetExternalIntegratio" +
             "nPlaceHolderListResponse")]
-        System.Threading.Tasks.Task<GetExternalIntegrationPlaceHolderListResponse> GetExternalIntegrationPlaceHolderListAsync();
+        System.Threading.Tasks.Task<PrilaDex.BT360Deploy.BizTalkGroupServiceReference.GetExternalIntegrationPlaceHolderListResponse> GetExternalIntegrationPlaceHolderListAsync();
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetRequiredExternalI" +
             "ntegrationPlaceHolderList", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/GetRequiredExternalI" +
@@ -536,22 +536,22 @@ namespace PrilaDex.BT360Deploy.AdminServiceReference {
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/UpdateExternalIntegra" +
             "tionPlaceHolder", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/UpdateExternalIntegra" +
             "tionPlaceHolderResponse")]
-        UpdateExternalIntegrationPlaceHolderResponse UpdateExternalIntegrationPlaceHolder(ExternalIntegrationPlaceHolder placeholder);
+        PrilaDex.BT360Deploy.BizTalkGroupServiceReference.UpdateExternalIntegrationPlaceHolderResponse UpdateExternalIntegrationPlaceHolder(ExternalIntegrationPlaceHolder placeholder);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/UpdateExternalIntegra" +
             "tionPlaceHolder", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/UpdateExternalIntegra" +
             "tionPlaceHolderResponse")]
-        System.Threading.Tasks.Task<UpdateExternalIntegrationPlaceHolderResponse> UpdateExternalIntegrationPlaceHolderAsync(ExternalIntegrationPlaceHolder placeholder);
+        System.Threading.Tasks.Task<PrilaDex.BT360Deploy.BizTalkGroupServiceReference.UpdateExternalIntegrationPlaceHolderResponse> UpdateExternalIntegrationPlaceHolderAsync(ExternalIntegrationPlaceHolder placeholder);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/DeleteExternalIntegra" +
             "tionPlaceHolder", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/DeleteExternalIntegra" +
             "tionPlaceHolderResponse")]
-        DeleteExternalIntegrationPlaceHolderResponse DeleteExternalIntegrationPlaceHolder(ExternalIntegrationPlaceHolder placeholder);
+        PrilaDex.BT360Deploy.BizTalkGroupServiceReference.DeleteExternalIntegrationPlaceHolderResponse DeleteExternalIntegrationPlaceHolder(ExternalIntegrationPlaceHolder placeholder);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/DeleteExternalIntegra" +
             "tionPlaceHolder", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/DeleteExternalIntegra" +
             "tionPlaceHolderResponse")]
-        System.Threading.Tasks.Task<DeleteExternalIntegrationPlaceHolderResponse> DeleteExternalIntegrationPlaceHolderAsync(ExternalIntegrationPlaceHolder placeholder);
+        System.Threading.Tasks.Task<PrilaDex.BT360Deploy.BizTalkGroupServiceReference.DeleteExternalIntegrationPlaceHolderResponse> DeleteExternalIntegrationPlaceHolderAsync(ExternalIntegrationPlaceHolder placeholder);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/AddEnvironmentRequestS" +
             "ample", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/AddEnvironmentRequestS" +
@@ -686,22 +686,22 @@ namespace PrilaDex.BT360Deploy.AdminServiceReference {
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/SaveQueryRequestSampl" +
             "e", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/SaveQueryRequestSampl" +
             "eResponse")]
-        SaveQueryRequest SaveQueryRequestSample(string environmentId, string name, string mgmtDbName, string mgmtDbSqlInstanceName);
+        PrilaDex.BT360Deploy.EnvironmentMgmtServiceReference.SaveQueryRequest SaveQueryRequestSample(string environmentId, string name, string mgmtDbName, string mgmtDbSqlInstanceName);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/SaveQueryRequestSampl" +
             "e", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/SaveQueryRequestSampl" +
             "eResponse")]
-        System.Threading.Tasks.Task<SaveQueryRequest> SaveQueryRequestSampleAsync(string environmentId, string name, string mgmtDbName, string mgmtDbSqlInstanceName);
+        System.Threading.Tasks.Task<PrilaDex.BT360Deploy.EnvironmentMgmtServiceReference.SaveQueryRequest> SaveQueryRequestSampleAsync(string environmentId, string name, string mgmtDbName, string mgmtDbSqlInstanceName);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/DeleteSavedQueryReques" +
             "tSample", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/DeleteSavedQueryReques" +
             "tSampleResponse")]
-        DeleteSavedQueryRequest DeleteSavedQueryRequestSample(string environmentId, string name, string mgmtDbName, string mgmtDbSqlInstanceName, string queryId);
+        PrilaDex.BT360Deploy.EnvironmentMgmtServiceReference.DeleteSavedQueryRequest DeleteSavedQueryRequestSample(string environmentId, string name, string mgmtDbName, string mgmtDbSqlInstanceName, string queryId);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/DeleteSavedQueryReques" +
             "tSample", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/DeleteSavedQueryReques" +
             "tSampleResponse")]
-        System.Threading.Tasks.Task<DeleteSavedQueryRequest> DeleteSavedQueryRequestSampleAsync(string environmentId, string name, string mgmtDbName, string mgmtDbSqlInstanceName, string queryId);
+        System.Threading.Tasks.Task<PrilaDex.BT360Deploy.EnvironmentMgmtServiceReference.DeleteSavedQueryRequest> DeleteSavedQueryRequestSampleAsync(string environmentId, string name, string mgmtDbName, string mgmtDbSqlInstanceName, string queryId);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/MaintainServiceBusRegi" +
             "strationRequestSample", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IAdminService/MaintainServiceBusRegi" +

@@ -5,12 +5,12 @@ namespace PrilaDex.BT360Deploy.AdminServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="ExecuteTrackingMessageEventQueryRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkQuery/1.0")]
     public class ExecuteTrackingMessageEventQueryRequest : BaseRequest {
         
-        private TrackingQueryRequest queryField;
+        private PrilaDex.BT360Deploy.BizTalkQueryServiceReference.TrackingQueryRequest queryField;
         
         private int maxMatchesField;
 
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
-        public TrackingQueryRequest query {
+        public PrilaDex.BT360Deploy.BizTalkQueryServiceReference.TrackingQueryRequest query {
             get {
                 return this.queryField;
             }
@@ -49,12 +49,12 @@ namespace PrilaDex.BT360Deploy.AdminServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="ExecuteServiceInstanceQueryRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkQuery/1.0")]
     public class ExecuteServiceInstanceQueryRequest : BaseRequest {
         
-        private QueryRequest queryField;
+        private PrilaDex.BT360Deploy.BizTalkQueryServiceReference.QueryRequest queryField;
         
         private int maxMatchesField;
 
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
-        public QueryRequest query {
+        public PrilaDex.BT360Deploy.BizTalkQueryServiceReference.QueryRequest query {
             get {
                 return this.queryField;
             }
@@ -510,7 +510,7 @@ namespace PrilaDex.BT360Deploy.AdminServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="GetAlertMonitorConfigRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     public class GetAlertMonitorConfigRequest : BaseRequest {
         
-        private UserAlarm userAlarmField;
+        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.UserAlarm userAlarmField;
         
         private string monitorGroupTypeField;
         
@@ -520,7 +520,7 @@ namespace PrilaDex.BT360Deploy.AdminServiceReference {
         private string monitorNameField;
 
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
-        public UserAlarm userAlarm {
+        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.UserAlarm userAlarm {
             get {
                 return this.userAlarmField;
             }
@@ -578,10 +578,10 @@ namespace PrilaDex.BT360Deploy.AdminServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="GetLatestMonitoringDataRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     public class GetLatestMonitoringDataRequest : BaseRequest {
         
-        private UserAlarm alarmField;
+        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.UserAlarm alarmField;
 
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
-        public UserAlarm alarm {
+        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.UserAlarm alarm {
             get {
                 return this.alarmField;
             }
@@ -674,7 +674,7 @@ namespace PrilaDex.BT360Deploy.AdminServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="ManageAlertMonitorConfigRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     public class ManageAlertMonitorConfigRequest : BaseRequest {
         
-        private UserAlarm userAlarmField;
+        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.UserAlarm userAlarmField;
         
         private string monitorGroupTypeField;
         
@@ -688,7 +688,7 @@ namespace PrilaDex.BT360Deploy.AdminServiceReference {
         private ManageOperation operationField;
 
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
-        public UserAlarm userAlarm {
+        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.UserAlarm userAlarm {
             get {
                 return this.userAlarmField;
             }

@@ -95,10 +95,10 @@ namespace PrilaDex.BT360Deploy.AdminServiceReference {
     public class GetBizTalkHostInstancesResponse : BaseResponse {
         
         [System.Runtime.Serialization.OptionalField()]
-        private BizTalkHostInstances biztalkHostInstancesField;
+        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.BizTalkHostInstances biztalkHostInstancesField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public BizTalkHostInstances biztalkHostInstances {
+        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.BizTalkHostInstances biztalkHostInstances {
             get {
                 return this.biztalkHostInstancesField;
             }
@@ -311,13 +311,13 @@ namespace PrilaDex.BT360Deploy.AdminServiceReference {
     public class ExecuteBizTalkHostInstanceOperationBulkResponse : BaseResponse {
         
         [System.Runtime.Serialization.OptionalField()]
-        private BizTalkHostInstances hostInstancesField;
+        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.BizTalkHostInstances hostInstancesField;
         
         [System.Runtime.Serialization.OptionalField()]
         private BizTalkHostInstanceOperation bizTalkHostInstanceOperationField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public BizTalkHostInstances hostInstances {
+        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.BizTalkHostInstances hostInstances {
             get {
                 return this.hostInstancesField;
             }

@@ -431,10 +431,10 @@ namespace PrilaDex.BT360Deploy.AdminServiceReference {
     public class GetHostInstancesResponse : BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private BizTalkHostInstances hostInstancesField;
+        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.BizTalkHostInstances hostInstancesField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public BizTalkHostInstances hostInstances {
+        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.BizTalkHostInstances hostInstances {
             get {
                 return this.hostInstancesField;
             }

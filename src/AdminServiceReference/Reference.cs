@@ -125,13 +125,13 @@ namespace PrilaDex.BT360Deploy.AdminServiceReference {
     public class GetApplicationsAlarmMappingResponse : BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private ApplicationNames applicationNamesField;
+        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ApplicationNames applicationNamesField;
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private ApplicationThreshold thresholdField;
+        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ApplicationThreshold thresholdField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public ApplicationNames applicationNames {
+        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ApplicationNames applicationNames {
             get {
                 return this.applicationNamesField;
             }
@@ -144,7 +144,7 @@ namespace PrilaDex.BT360Deploy.AdminServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public ApplicationThreshold threshold {
+        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ApplicationThreshold threshold {
             get {
                 return this.thresholdField;
             }
@@ -249,10 +249,10 @@ namespace PrilaDex.BT360Deploy.AdminServiceReference {
     public class GetMBVThresholdResponse : BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private MBVThreshold thresholdField;
+        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.MBVThreshold thresholdField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public MBVThreshold threshold {
+        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.MBVThreshold threshold {
             get {
                 return this.thresholdField;
             }
@@ -373,10 +373,10 @@ namespace PrilaDex.BT360Deploy.AdminServiceReference {
     public class GetApplicationNamesInEnvironmentResponse : BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private ApplicationNames applicationNamesField;
+        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ApplicationNames applicationNamesField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public ApplicationNames applicationNames {
+        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ApplicationNames applicationNames {
             get {
                 return this.applicationNamesField;
             }
@@ -727,10 +727,10 @@ namespace PrilaDex.BT360Deploy.AdminServiceReference {
     public class GetInterchangeAggregateDetailsResponse : BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private EDIInterchangeAggregateDetailList interchangeAggregateDetailListField;
+        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.EDIInterchangeAggregateDetailList interchangeAggregateDetailListField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public EDIInterchangeAggregateDetailList interchangeAggregateDetailList {
+        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.EDIInterchangeAggregateDetailList interchangeAggregateDetailList {
             get {
                 return this.interchangeAggregateDetailListField;
             }

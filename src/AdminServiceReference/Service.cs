@@ -33,10 +33,10 @@ namespace PrilaDex.BT360Deploy.AdminServiceReference {
     public class GetRequiredExternalIntegrationPlaceHolderListResponse : BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private ExternalIntegrationPlaceHolderList resultField;
+        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ExternalIntegrationPlaceHolderList resultField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public ExternalIntegrationPlaceHolderList result {
+        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ExternalIntegrationPlaceHolderList result {
             get {
                 return this.resultField;
             }

@@ -7,16 +7,16 @@ namespace PrilaDex.BT360Deploy.AdvancedEventViewerServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetEventLogDataRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/advancedEventViewer/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetEventLogDataRequest : BaseRequest {
+    public partial class GetEventLogDataRequest : PrilaDex.BT360Deploy.AdminServiceReference.BaseRequest {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private CompositeFilter compositeFilterField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.CompositeFilter compositeFilterField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int maxMatchesField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public CompositeFilter compositeFilter {
+        public PrilaDex.BT360Deploy.AdminServiceReference.CompositeFilter compositeFilter {
             get {
                 return this.compositeFilterField;
             }

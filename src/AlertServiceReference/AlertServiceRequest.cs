@@ -7,6 +7,6 @@ namespace PrilaDex.BT360Deploy.AlertServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="AlertServiceRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     [System.SerializableAttribute()]
-    public partial class AlertServiceRequest : BaseRequest {
+    public partial class AlertServiceRequest : PrilaDex.BT360Deploy.AdminServiceReference.BaseRequest {
         }
 }

@@ -7,12 +7,12 @@ namespace PrilaDex.BT360Deploy.AlertServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="UpdateGatewaySettingRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     [System.SerializableAttribute()]
-    public partial class UpdateGatewaySettingRequest : BaseRequest {
+    public partial class UpdateGatewaySettingRequest : PrilaDex.BT360Deploy.AdminServiceReference.BaseRequest {
         
-        private GatewaySetting gatewaySettingField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.GatewaySetting gatewaySettingField;
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
-        public GatewaySetting gatewaySetting {
+        public PrilaDex.BT360Deploy.AdminServiceReference.GatewaySetting gatewaySetting {
             get {
                 return this.gatewaySettingField;
             }

@@ -7,12 +7,12 @@ namespace PrilaDex.BT360Deploy.AlertServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="UpdateSMTPSettingRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     [System.SerializableAttribute()]
-    public partial class UpdateSMTPSettingRequest : BaseRequest {
+    public partial class UpdateSMTPSettingRequest : PrilaDex.BT360Deploy.AdminServiceReference.BaseRequest {
         
-        private SMTPSetting smtpSettingField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.SMTPSetting smtpSettingField;
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
-        public SMTPSetting smtpSetting {
+        public PrilaDex.BT360Deploy.AdminServiceReference.SMTPSetting smtpSetting {
             get {
                 return this.smtpSettingField;
             }

@@ -7,7 +7,7 @@ namespace PrilaDex.BT360Deploy.AnalyticsServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetThrottlingDetailRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/analyticsService/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetThrottlingDetailRequest : BaseRequest {
+    public partial class GetThrottlingDetailRequest : PrilaDex.BT360Deploy.AdminServiceReference.BaseRequest {
         
         private string throttlingIdField;
         

@@ -7,7 +7,7 @@ namespace PrilaDex.BT360Deploy.AnalyticsServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetThrottlingErrorsRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/analyticsService/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetThrottlingErrorsRequest : BaseRequest {
+    public partial class GetThrottlingErrorsRequest : PrilaDex.BT360Deploy.AdminServiceReference.BaseRequest {
         
         private string hostNameField;
         

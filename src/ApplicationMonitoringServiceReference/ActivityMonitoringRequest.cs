@@ -7,6 +7,6 @@ namespace PrilaDex.BT360Deploy.ApplicationMonitoringServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ActivityMonitoringRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/applicationMonitoring/1.0")]
     [System.SerializableAttribute()]
-    public partial class ActivityMonitoringRequest : BaseRequest {
+    public partial class ActivityMonitoringRequest : PrilaDex.BT360Deploy.AdminServiceReference.BaseRequest {
         }
 }

@@ -7,20 +7,20 @@ namespace PrilaDex.BT360Deploy.ApplicationMonitoringServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ExecuteActivitySearchRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/applicationMonitoring/1.0")]
     [System.SerializableAttribute()]
-    public partial class ExecuteActivitySearchRequest : BaseRequest {
+    public partial class ExecuteActivitySearchRequest : PrilaDex.BT360Deploy.AdminServiceReference.BaseRequest {
         
         private string viewNameField;
         
-        private BamActivitySearchSelectedColumns selectedColumnsField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.BamActivitySearchSelectedColumns selectedColumnsField;
         
-        private BamActivitySearchOrderbyColumns orderbyColumnsField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.BamActivitySearchOrderbyColumns orderbyColumnsField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private bool orderbyDescField;
         
         private long maxMatchesField;
         
-        private CompositeFilter compositeFilterField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.CompositeFilter compositeFilterField;
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
         public string viewName {
@@ -36,7 +36,7 @@ namespace PrilaDex.BT360Deploy.ApplicationMonitoringServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=1)]
-        public BamActivitySearchSelectedColumns selectedColumns {
+        public PrilaDex.BT360Deploy.AdminServiceReference.BamActivitySearchSelectedColumns selectedColumns {
             get {
                 return this.selectedColumnsField;
             }
@@ -49,7 +49,7 @@ namespace PrilaDex.BT360Deploy.ApplicationMonitoringServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=2)]
-        public BamActivitySearchOrderbyColumns orderbyColumns {
+        public PrilaDex.BT360Deploy.AdminServiceReference.BamActivitySearchOrderbyColumns orderbyColumns {
             get {
                 return this.orderbyColumnsField;
             }
@@ -88,7 +88,7 @@ namespace PrilaDex.BT360Deploy.ApplicationMonitoringServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=5)]
-        public CompositeFilter compositeFilter {
+        public PrilaDex.BT360Deploy.AdminServiceReference.CompositeFilter compositeFilter {
             get {
                 return this.compositeFilterField;
             }

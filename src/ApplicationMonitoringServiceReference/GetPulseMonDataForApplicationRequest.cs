@@ -7,7 +7,7 @@ namespace PrilaDex.BT360Deploy.ApplicationMonitoringServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetPulseMonDataForApplicationRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/applicationMonitoring/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetPulseMonDataForApplicationRequest : BaseRequest {
+    public partial class GetPulseMonDataForApplicationRequest : PrilaDex.BT360Deploy.AdminServiceReference.BaseRequest {
         
         private string biztalkApplicationNameField;
         

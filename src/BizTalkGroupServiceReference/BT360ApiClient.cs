@@ -133,7 +133,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
         private string certificateThumbPrintField;
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private SendPortInfoList sendPortInfoDataField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.SendPortInfoList sendPortInfoDataField;
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private bool checkCertificationRevocationField;
@@ -872,7 +872,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=39)]
-        public SendPortInfoList sendPortInfoData
+        public PrilaDex.BT360Deploy.AdminServiceReference.SendPortInfoList sendPortInfoData
         {
             get
             {
@@ -1245,7 +1245,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.CollectionDataContractAttribute(Name="AdditionalInfoList", Namespace="http://www.kovai.co.uk/biztalk360/schemas/entity/ediManagement/1.0", ItemName="additionalInfo")]
-    public class AdditionalInfoList : System.Collections.Generic.List<AdditionalInfo>
+    public class AdditionalInfoList : System.Collections.Generic.List<PrilaDex.BT360Deploy.AdminServiceReference.AdditionalInfo>
     {
     }
 }

@@ -9,13 +9,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     public partial class GetBatchStatusRequest : BaseRequest {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private CompositeFilter compositeFilterField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.CompositeFilter compositeFilterField;
         
         private int maxMatchesField;
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public CompositeFilter compositeFilter {
+        public PrilaDex.BT360Deploy.AdminServiceReference.CompositeFilter compositeFilter {
             get {
                 return this.compositeFilterField;
             }
@@ -50,13 +50,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     public partial class GetInterchangeAggregateDetailsRequest : BaseRequest {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private CompositeFilter compositeFilterField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.CompositeFilter compositeFilterField;
         
         private int maxMatchesField;
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public CompositeFilter compositeFilter {
+        public PrilaDex.BT360Deploy.AdminServiceReference.CompositeFilter compositeFilter {
             get {
                 return this.compositeFilterField;
             }
@@ -91,13 +91,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     public partial class GetTransactionSetAggregateDetailsRequest : BaseRequest {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private CompositeFilter compositeFilterField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.CompositeFilter compositeFilterField;
         
         private int maxMatchesField;
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public CompositeFilter compositeFilter {
+        public PrilaDex.BT360Deploy.AdminServiceReference.CompositeFilter compositeFilter {
             get {
                 return this.compositeFilterField;
             }

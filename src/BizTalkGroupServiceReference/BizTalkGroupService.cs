@@ -24,32 +24,32 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetAS2StatusRequest))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetInterchangeStatusRequest))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetTransactionSetDetailRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetThrottlingDetailRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetThrottlingErrorsRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AdvancedEventViewerServiceRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetEventLogDataRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(RemovePulseMonitoringRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetPulseMonDataForApplicationRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ExecuteActivitySearchRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ActivityMonitoringRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(EnablePulseMonitoringRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ExecuteMessageInstanceQueryRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ExecuteTrackingServiceInstanceQueryRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ExecuteTrackingMessageEventQueryRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BizTalkQueryServiceRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ExecuteServiceInstanceQueryRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ExecuteServiceInstanceOperationRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetServiceInstanceAuditDataRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ImportEnvironmentDataRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetSavedQueryListRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetSavedQueryRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DeleteSavedQueryRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(SaveQueryRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(EnvironmentMgmtServiceRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DashboardRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AlertServiceRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(UpdateSMTPSettingRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(UpdateGatewaySettingRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AnalyticsServiceReference.GetThrottlingDetailRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AnalyticsServiceReference.GetThrottlingErrorsRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.AdvancedEventViewerServiceRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.GetEventLogDataRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.RemovePulseMonitoringRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.GetPulseMonDataForApplicationRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.ExecuteActivitySearchRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.ActivityMonitoringRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.EnablePulseMonitoringRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.BizTalkQueryServiceReference.ExecuteMessageInstanceQueryRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.BizTalkQueryServiceReference.ExecuteTrackingServiceInstanceQueryRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.ExecuteTrackingMessageEventQueryRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.BizTalkQueryServiceRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.ExecuteServiceInstanceQueryRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.ExecuteServiceInstanceOperationRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.GetServiceInstanceAuditDataRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.EnvironmentMgmtServiceReference.ImportEnvironmentDataRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.EnvironmentMgmtServiceReference.GetSavedQueryListRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.EnvironmentMgmtServiceReference.GetSavedQueryRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.EnvironmentMgmtServiceReference.DeleteSavedQueryRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.EnvironmentMgmtServiceReference.SaveQueryRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.EnvironmentMgmtServiceReference.EnvironmentMgmtServiceRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AlertServiceReference.DashboardRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.AlertServiceRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.UpdateSMTPSettingRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.UpdateGatewaySettingRequest))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(ManageAlertMonitorConfigRestRequest))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetAlertMonitorConfigRequest))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetLatestMonitoringDataRequest))]
@@ -75,42 +75,42 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetApplicationsAlarmMappingRequest))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(ChangeOrchestrationStatusRequest))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(ChangeReceiveLocationStatusRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(SearchArtifactsRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BizTalkApplicationServiceRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ChangeSendPortStatusRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(RemoveLicenseActivationRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(InitialOnboardingRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(SubmitManualLicenseActivationRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ValidateEsbPortalSettingRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(UpdateEsbExceptionDbConfigRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(UpdateMBVScheduleRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(LicenseDeactivationRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(LicenseActivationRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GenerateLicenseRequestRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AdminServiceRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(MaintainSystemProfileRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(MaintainUserAccessPolicyRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(SetPurgingPolicyRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.SearchArtifactsRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.BizTalkApplicationServiceRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.ChangeSendPortStatusRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.RemoveLicenseActivationRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.InitialOnboardingRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.SubmitManualLicenseActivationRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.ValidateEsbPortalSettingRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.UpdateEsbExceptionDbConfigRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.UpdateMBVScheduleRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.LicenseDeactivationRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.LicenseActivationRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.GenerateLicenseRequestRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.AdminServiceRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.MaintainSystemProfileRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.MaintainUserAccessPolicyRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.SetPurgingPolicyRequest))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(UpdateConfiguredStandbySQLInstanceRequest))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(UpdateBackupJobConfigurationRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetSuspendedInstancesCountRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.GetSuspendedInstancesCountRequest))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetApplicationAuditDataRequest))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(ExecuteCustomSQLQueryRequest))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(ManageCustomSQLQueryRequest))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(ExecuteBizTalkHostInstanceOperationRequest))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(ExecuteBizTalkHostInstanceOperationBulkRequest))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetHostInstanceAuditDataRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BizTalkGroupServiceRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.BizTalkGroupServiceRequest))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetGovernanceAuditActivityHistoryRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(TestPolicyRequest))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetRulesAuditDataRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.TestPolicyRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrilaDex.BT360Deploy.AdminServiceReference.GetRulesAuditDataRequest))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(ExecuteBizTalkHostOperationRequest))]
     public partial class BaseRequest : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.BaseRequestContext contextField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.BaseRequestContext contextField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -123,7 +123,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
-        public BaseRequestContext context {
+        public PrilaDex.BT360Deploy.AdminServiceReference.BaseRequestContext context {
             get {
                 return this.contextField;
             }
@@ -158,14 +158,14 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="GetESBAuditDataRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/esbManagementService/1.0")]
     public partial class GetESBAuditDataRequest : PrilaDex.BT360Deploy.BizTalkGroupServiceReference.BaseRequest {
         
-        private CompositeFilter filterField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.CompositeFilter filterField;
         
         private int rowPerPageField;
         
         private int pageNumberField;
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
-        public CompositeFilter filter {
+        public PrilaDex.BT360Deploy.AdminServiceReference.CompositeFilter filter {
             get {
                 return this.filterField;
             }
@@ -212,9 +212,9 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         
         private bool sendEmailField;
         
-        private StringList emailAddressesField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.StringList emailAddressesField;
         
-        private StringList faultIdsField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.StringList faultIdsField;
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
         public bool sendEmail {
@@ -230,7 +230,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=1)]
-        public StringList emailAddresses {
+        public PrilaDex.BT360Deploy.AdminServiceReference.StringList emailAddresses {
             get {
                 return this.emailAddressesField;
             }
@@ -243,7 +243,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=2)]
-        public StringList faultIds {
+        public PrilaDex.BT360Deploy.AdminServiceReference.StringList faultIds {
             get {
                 return this.faultIdsField;
             }
@@ -262,12 +262,12 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="GetESBFaultsRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/esbManagementService/1.0")]
     public partial class GetESBFaultsRequest : PrilaDex.BT360Deploy.BizTalkGroupServiceReference.BaseRequest {
         
-        private CompositeFilter filterField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.CompositeFilter filterField;
         
         private int maxMatchesField;
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
-        public CompositeFilter filter {
+        public PrilaDex.BT360Deploy.AdminServiceReference.CompositeFilter filter {
             get {
                 return this.filterField;
             }
@@ -303,11 +303,11 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         
         private string messageField;
         
-        private ESBContentOrigin contentOriginField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ESBContentOrigin contentOriginField;
         
         private string contentTypeField;
         
-        private ESBResubmitType resubmitTypeField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ESBResubmitType resubmitTypeField;
         
         private string resubmitUrlField;
         
@@ -338,7 +338,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=2)]
-        public ESBContentOrigin contentOrigin {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ESBContentOrigin contentOrigin {
             get {
                 return this.contentOriginField;
             }
@@ -364,7 +364,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=4)]
-        public ESBResubmitType resubmitType {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ESBResubmitType resubmitType {
             get {
                 return this.resubmitTypeField;
             }
@@ -396,14 +396,14 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="ResubmitMultipleMessagesRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/esbManagementService/1.0")]
     public partial class ResubmitMultipleMessagesRequest : PrilaDex.BT360Deploy.BizTalkGroupServiceReference.BaseRequest {
         
-        private StringList messageIdsField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.StringList messageIdsField;
         
-        private ESBResubmitType resubmitTypeField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ESBResubmitType resubmitTypeField;
         
         private string resubmitUrlField;
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
-        public StringList messageIds {
+        public PrilaDex.BT360Deploy.AdminServiceReference.StringList messageIds {
             get {
                 return this.messageIdsField;
             }
@@ -416,7 +416,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
-        public ESBResubmitType resubmitType {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ESBResubmitType resubmitType {
             get {
                 return this.resubmitTypeField;
             }
@@ -470,12 +470,12 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="ManageProcessMonitorScheduleRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/schedulerService/1.0")]
     public partial class ManageProcessMonitorScheduleRequest : PrilaDex.BT360Deploy.BizTalkGroupServiceReference.BaseRequest {
         
-        private ScheduleOperation operationField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ScheduleOperation operationField;
         
-        private ProcessMonitorSchedule processMonitorScheduleField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ProcessMonitorSchedule processMonitorScheduleField;
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
-        public ScheduleOperation operation {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ScheduleOperation operation {
             get {
                 return this.operationField;
             }
@@ -488,7 +488,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
-        public ProcessMonitorSchedule processMonitorSchedule {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ProcessMonitorSchedule processMonitorSchedule {
             get {
                 return this.processMonitorScheduleField;
             }
@@ -508,10 +508,10 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     public partial class DeleteMultipleProcessMonitorSchedulesRequest : PrilaDex.BT360Deploy.BizTalkGroupServiceReference.BaseRequest {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private StringList scheduleIdsField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.StringList scheduleIdsField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public StringList scheduleIds {
+        public PrilaDex.BT360Deploy.AdminServiceReference.StringList scheduleIds {
             get {
                 return this.scheduleIdsField;
             }
@@ -559,12 +559,12 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="ManageDataMonitorScheduleRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/schedulerService/1.0")]
     public partial class ManageDataMonitorScheduleRequest : PrilaDex.BT360Deploy.BizTalkGroupServiceReference.BaseRequest {
         
-        private ScheduleOperation operationField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ScheduleOperation operationField;
         
-        private DataMonitorSchedule dataMonitorScheduleField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.DataMonitorSchedule dataMonitorScheduleField;
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
-        public ScheduleOperation operation {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ScheduleOperation operation {
             get {
                 return this.operationField;
             }
@@ -577,7 +577,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=1)]
-        public DataMonitorSchedule dataMonitorSchedule {
+        public PrilaDex.BT360Deploy.AdminServiceReference.DataMonitorSchedule dataMonitorSchedule {
             get {
                 return this.dataMonitorScheduleField;
             }
@@ -597,10 +597,10 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     public partial class DeleteMultipleDataMonitorSchedulesRequest : PrilaDex.BT360Deploy.BizTalkGroupServiceReference.BaseRequest {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private StringList scheduleIdsField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.StringList scheduleIdsField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public StringList scheduleIds {
+        public PrilaDex.BT360Deploy.AdminServiceReference.StringList scheduleIds {
             get {
                 return this.scheduleIdsField;
             }

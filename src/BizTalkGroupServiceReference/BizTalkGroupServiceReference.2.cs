@@ -3,13 +3,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetBizTalkApplicationsListResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetBizTalkApplicationsListResponse : BaseResponse {
+    public partial class GetBizTalkApplicationsListResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private BizTalkApplicationCollection biztalkApplicationsField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.BizTalkApplicationCollection biztalkApplicationsField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public BizTalkApplicationCollection biztalkApplications {
+        public PrilaDex.BT360Deploy.AdminServiceReference.BizTalkApplicationCollection biztalkApplications {
             get {
                 return this.biztalkApplicationsField;
             }
@@ -26,13 +26,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetMessageBoxDatabasesResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetMessageBoxDatabasesResponse : BaseResponse {
+    public partial class GetMessageBoxDatabasesResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private MessageBoxDatabases messageBoxesField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.MessageBoxDatabases messageBoxesField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public MessageBoxDatabases messageBoxes {
+        public PrilaDex.BT360Deploy.AdminServiceReference.MessageBoxDatabases messageBoxes {
             get {
                 return this.messageBoxesField;
             }
@@ -49,13 +49,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetBizTalkApplicationNamesResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetBizTalkApplicationNamesResponse : BaseResponse {
+    public partial class GetBizTalkApplicationNamesResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private StringList biztalkApplicationNamesField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.StringList biztalkApplicationNamesField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public StringList biztalkApplicationNames {
+        public PrilaDex.BT360Deploy.AdminServiceReference.StringList biztalkApplicationNames {
             get {
                 return this.biztalkApplicationNamesField;
             }
@@ -72,7 +72,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ExecuteBizTalkHostInstanceOperationResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
     [System.SerializableAttribute()]
-    public partial class ExecuteBizTalkHostInstanceOperationResponse : BaseResponse {
+    public partial class ExecuteBizTalkHostInstanceOperationResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string hostNameField;
@@ -81,7 +81,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         private string serverNameField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private BizTalkHostInstanceOperation bizTalkHostInstanceOperationField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.BizTalkHostInstanceOperation bizTalkHostInstanceOperationField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
         public string hostName {
@@ -110,7 +110,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
-        public BizTalkHostInstanceOperation bizTalkHostInstanceOperation {
+        public PrilaDex.BT360Deploy.AdminServiceReference.BizTalkHostInstanceOperation bizTalkHostInstanceOperation {
             get {
                 return this.bizTalkHostInstanceOperationField;
             }
@@ -127,13 +127,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ExecuteBizTalkHostInstanceOperationBulkResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
     [System.SerializableAttribute()]
-    public partial class ExecuteBizTalkHostInstanceOperationBulkResponse : BaseResponse {
+    public partial class ExecuteBizTalkHostInstanceOperationBulkResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private BizTalkHostInstances hostInstancesField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private BizTalkHostInstanceOperation bizTalkHostInstanceOperationField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.BizTalkHostInstanceOperation bizTalkHostInstanceOperationField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
         public BizTalkHostInstances hostInstances {
@@ -149,7 +149,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
-        public BizTalkHostInstanceOperation bizTalkHostInstanceOperation {
+        public PrilaDex.BT360Deploy.AdminServiceReference.BizTalkHostInstanceOperation bizTalkHostInstanceOperation {
             get {
                 return this.bizTalkHostInstanceOperationField;
             }
@@ -166,7 +166,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ExecuteCustomSQLQueryResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
     [System.SerializableAttribute()]
-    public partial class ExecuteCustomSQLQueryResponse : BaseResponse {
+    public partial class ExecuteCustomSQLQueryResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string queryResultField;
@@ -205,13 +205,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetDocSpecPropertyNamesResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetDocSpecPropertyNamesResponse : BaseResponse {
+    public partial class GetDocSpecPropertyNamesResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private StringList propertiesField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.StringList propertiesField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public StringList properties {
+        public PrilaDex.BT360Deploy.AdminServiceReference.StringList properties {
             get {
                 return this.propertiesField;
             }
@@ -228,13 +228,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetBizTalkHostsStatisticsResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetBizTalkHostsStatisticsResponse : BaseResponse {
+    public partial class GetBizTalkHostsStatisticsResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private BizTalkHostsStatistics statisticsField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.BizTalkHostsStatistics statisticsField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public BizTalkHostsStatistics statistics {
+        public PrilaDex.BT360Deploy.AdminServiceReference.BizTalkHostsStatistics statistics {
             get {
                 return this.statisticsField;
             }
@@ -251,13 +251,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetBackupJobConfigurationResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetBackupJobConfigurationResponse : BaseResponse {
+    public partial class GetBackupJobConfigurationResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private BackupJobConfiguration backupJobConfigurationField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.BackupJobConfiguration backupJobConfigurationField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public BackupJobConfiguration backupJobConfiguration {
+        public PrilaDex.BT360Deploy.AdminServiceReference.BackupJobConfiguration backupJobConfiguration {
             get {
                 return this.backupJobConfigurationField;
             }
@@ -274,13 +274,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="UpdateBackupJobConfigurationResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
     [System.SerializableAttribute()]
-    public partial class UpdateBackupJobConfigurationResponse : BaseResponse {
+    public partial class UpdateBackupJobConfigurationResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private BackupJobConfiguration backupJobConfigurationField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.BackupJobConfiguration backupJobConfigurationField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public BackupJobConfiguration backupJobConfiguration {
+        public PrilaDex.BT360Deploy.AdminServiceReference.BackupJobConfiguration backupJobConfiguration {
             get {
                 return this.backupJobConfigurationField;
             }
@@ -297,15 +297,15 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetStandByBackupHealthDetailsResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetStandByBackupHealthDetailsResponse : BaseResponse {
+    public partial class GetStandByBackupHealthDetailsResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
-        private ChoiceYesNoUnknown isStandbyEnvironmentConfiguredField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ChoiceYesNoUnknown isStandbyEnvironmentConfiguredField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private BackupStandbyHealthDetail restoreHealthDetailsField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.BackupStandbyHealthDetail restoreHealthDetailsField;
 
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
-        public ChoiceYesNoUnknown isStandbyEnvironmentConfigured {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ChoiceYesNoUnknown isStandbyEnvironmentConfigured {
             get {
                 return this.isStandbyEnvironmentConfiguredField;
             }
@@ -318,7 +318,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public BackupStandbyHealthDetail restoreHealthDetails {
+        public PrilaDex.BT360Deploy.AdminServiceReference.BackupStandbyHealthDetail restoreHealthDetails {
             get {
                 return this.restoreHealthDetailsField;
             }
@@ -335,12 +335,12 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ManageCustomSQLQueryResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
     [System.SerializableAttribute()]
-    public partial class ManageCustomSQLQueryResponse : BaseResponse {
+    public partial class ManageCustomSQLQueryResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
-        private CustomSQLOperation operationField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.CustomSQLOperation operationField;
 
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
-        public CustomSQLOperation operation {
+        public PrilaDex.BT360Deploy.AdminServiceReference.CustomSQLOperation operation {
             get {
                 return this.operationField;
             }
@@ -357,13 +357,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetLiveBackupHealthDetailsResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetLiveBackupHealthDetailsResponse : BaseResponse {
+    public partial class GetLiveBackupHealthDetailsResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private BackupLiveHealthDetail backupHealthDetailsField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.BackupLiveHealthDetail backupHealthDetailsField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public BackupLiveHealthDetail backupHealthDetails {
+        public PrilaDex.BT360Deploy.AdminServiceReference.BackupLiveHealthDetail backupHealthDetails {
             get {
                 return this.backupHealthDetailsField;
             }
@@ -380,13 +380,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetOrchestrationsStatisticsResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetOrchestrationsStatisticsResponse : BaseResponse {
+    public partial class GetOrchestrationsStatisticsResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private OrchestrationsStatistics statisticsField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.OrchestrationsStatistics statisticsField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public OrchestrationsStatistics statistics {
+        public PrilaDex.BT360Deploy.AdminServiceReference.OrchestrationsStatistics statistics {
             get {
                 return this.statisticsField;
             }
@@ -403,13 +403,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetBizTalkApplicationsStatisticsResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetBizTalkApplicationsStatisticsResponse : BaseResponse {
+    public partial class GetBizTalkApplicationsStatisticsResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private BizTalkApplicationsStatistics statisticsField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.BizTalkApplicationsStatistics statisticsField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public BizTalkApplicationsStatistics statistics {
+        public PrilaDex.BT360Deploy.AdminServiceReference.BizTalkApplicationsStatistics statistics {
             get {
                 return this.statisticsField;
             }
@@ -426,13 +426,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetReceiveLocationsStatisticsResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetReceiveLocationsStatisticsResponse : BaseResponse {
+    public partial class GetReceiveLocationsStatisticsResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private ReceiveLocationsStatistics statisticsField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ReceiveLocationsStatistics statisticsField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public ReceiveLocationsStatistics statistics {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ReceiveLocationsStatistics statistics {
             get {
                 return this.statisticsField;
             }
@@ -449,7 +449,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetConfiguredStandbySQLInstanceResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetConfiguredStandbySQLInstanceResponse : BaseResponse {
+    public partial class GetConfiguredStandbySQLInstanceResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string sqlInstanceNameField;
@@ -472,13 +472,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetSendPortsStatisticsResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetSendPortsStatisticsResponse : BaseResponse {
+    public partial class GetSendPortsStatisticsResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private SendPortsStatistics statisticsField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.SendPortsStatistics statisticsField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public SendPortsStatistics statistics {
+        public PrilaDex.BT360Deploy.AdminServiceReference.SendPortsStatistics statistics {
             get {
                 return this.statisticsField;
             }
@@ -495,13 +495,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetBizTalkServerResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetBizTalkServerResponse : BaseResponse {
+    public partial class GetBizTalkServerResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private BizTalkServer biztalkServerField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.BizTalkServer biztalkServerField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public BizTalkServer biztalkServer {
+        public PrilaDex.BT360Deploy.AdminServiceReference.BizTalkServer biztalkServer {
             get {
                 return this.biztalkServerField;
             }
@@ -518,13 +518,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetUserNTGroupsResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetUserNTGroupsResponse : BaseResponse {
+    public partial class GetUserNTGroupsResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private UserNTGroups groupsField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.UserNTGroups groupsField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public UserNTGroups groups {
+        public PrilaDex.BT360Deploy.AdminServiceReference.UserNTGroups groups {
             get {
                 return this.groupsField;
             }
@@ -541,13 +541,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetBizTalkGroupDatabasesResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetBizTalkGroupDatabasesResponse : BaseResponse {
+    public partial class GetBizTalkGroupDatabasesResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private BizTalkGroupDatabases databasesField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.BizTalkGroupDatabases databasesField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public BizTalkGroupDatabases databases {
+        public PrilaDex.BT360Deploy.AdminServiceReference.BizTalkGroupDatabases databases {
             get {
                 return this.databasesField;
             }
@@ -564,13 +564,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetTopologyResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetTopologyResponse : BaseResponse {
+    public partial class GetTopologyResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Topology topologyField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.Topology topologyField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public Topology topology {
+        public PrilaDex.BT360Deploy.AdminServiceReference.Topology topology {
             get {
                 return this.topologyField;
             }
@@ -587,7 +587,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetSuspendedInstancesCountResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetSuspendedInstancesCountResponse : BaseResponse {
+    public partial class GetSuspendedInstancesCountResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int suspendedInstanceCountField;
@@ -610,13 +610,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetSqlServerInstancesResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetSqlServerInstancesResponse : BaseResponse {
+    public partial class GetSqlServerInstancesResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private SqlServerInstances sqlServerInstancesField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.SqlServerInstances sqlServerInstancesField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public SqlServerInstances sqlServerInstances {
+        public PrilaDex.BT360Deploy.AdminServiceReference.SqlServerInstances sqlServerInstances {
             get {
                 return this.sqlServerInstancesField;
             }
@@ -633,13 +633,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetSqlServerInstanceResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetSqlServerInstanceResponse : BaseResponse {
+    public partial class GetSqlServerInstanceResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private SqlServerInstance sqlServerInstanceField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.SqlServerInstance sqlServerInstanceField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public SqlServerInstance sqlServerInstance {
+        public PrilaDex.BT360Deploy.AdminServiceReference.SqlServerInstance sqlServerInstance {
             get {
                 return this.sqlServerInstanceField;
             }
@@ -656,13 +656,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetPhysicalSqlServerResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetPhysicalSqlServerResponse : BaseResponse {
+    public partial class GetPhysicalSqlServerResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PhysicalSqlServer physicalSqlServerField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.PhysicalSqlServer physicalSqlServerField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PhysicalSqlServer physicalSqlServer {
+        public PrilaDex.BT360Deploy.AdminServiceReference.PhysicalSqlServer physicalSqlServer {
             get {
                 return this.physicalSqlServerField;
             }
@@ -679,13 +679,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetSqlServerPhysicalNamesResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetSqlServerPhysicalNamesResponse : BaseResponse {
+    public partial class GetSqlServerPhysicalNamesResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private ServerNames serverNamesField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ServerNames serverNamesField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public ServerNames serverNames {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ServerNames serverNames {
             get {
                 return this.serverNamesField;
             }
@@ -702,13 +702,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetPhysicalSqlServersResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetPhysicalSqlServersResponse : BaseResponse {
+    public partial class GetPhysicalSqlServersResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PhysicalSqlServers physicalSqlServersField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.PhysicalSqlServers physicalSqlServersField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PhysicalSqlServers physicalSqlServers {
+        public PrilaDex.BT360Deploy.AdminServiceReference.PhysicalSqlServers physicalSqlServers {
             get {
                 return this.physicalSqlServersField;
             }
@@ -725,13 +725,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetBizTalkGroupStatisticsResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetBizTalkGroupStatisticsResponse : BaseResponse {
+    public partial class GetBizTalkGroupStatisticsResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private BizTalkGroupStatistics bizTalkGroupStatisticsField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.BizTalkGroupStatistics bizTalkGroupStatisticsField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public BizTalkGroupStatistics bizTalkGroupStatistics {
+        public PrilaDex.BT360Deploy.AdminServiceReference.BizTalkGroupStatistics bizTalkGroupStatistics {
             get {
                 return this.bizTalkGroupStatisticsField;
             }
@@ -748,6 +748,6 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="BizTalkGroupServiceResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
     [System.SerializableAttribute()]
-    public partial class BizTalkGroupServiceResponse : BaseResponse {
+    public partial class BizTalkGroupServiceResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
     }
 }

@@ -3,13 +3,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetDataMonitorStatusResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/schedulerService/1.0")]
-    public class GetDataMonitorStatusResponse : BaseResponse {
+    public class GetDataMonitorStatusResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private DataMonitorStatuses statusesField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.DataMonitorStatuses statusesField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public DataMonitorStatuses statuses {
+        public PrilaDex.BT360Deploy.AdminServiceReference.DataMonitorStatuses statuses {
             get {
                 return this.statusesField;
             }
@@ -26,13 +26,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetProcessMonitorStatusByDayResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/schedulerService/1.0")]
-    public class GetProcessMonitorStatusByDayResponse : BaseResponse {
+    public class GetProcessMonitorStatusByDayResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private ProcessMonitorStatusesByDay statusesField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ProcessMonitorStatusesByDay statusesField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public ProcessMonitorStatusesByDay statuses {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ProcessMonitorStatusesByDay statuses {
             get {
                 return this.statusesField;
             }
@@ -49,13 +49,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetProcessMonitorExecutionResultResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/schedulerService/1.0")]
-    public class GetProcessMonitorExecutionResultResponse : BaseResponse {
+    public class GetProcessMonitorExecutionResultResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private ProcessMonitorResults resultsField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ProcessMonitorResults resultsField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public ProcessMonitorResults results {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ProcessMonitorResults results {
             get {
                 return this.resultsField;
             }
@@ -72,13 +72,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetDataMonitorScheduleResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/schedulerService/1.0")]
-    public class GetDataMonitorScheduleResponse : BaseResponse {
+    public class GetDataMonitorScheduleResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private DataMonitorSchedule dataMonitorScheduleField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.DataMonitorSchedule dataMonitorScheduleField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public DataMonitorSchedule dataMonitorSchedule {
+        public PrilaDex.BT360Deploy.AdminServiceReference.DataMonitorSchedule dataMonitorSchedule {
             get {
                 return this.dataMonitorScheduleField;
             }
@@ -95,13 +95,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetDataMonitorStatusByDayResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/schedulerService/1.0")]
-    public class GetDataMonitorStatusByDayResponse : BaseResponse {
+    public class GetDataMonitorStatusByDayResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private DataMonitorStatusesByDay statusesField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.DataMonitorStatusesByDay statusesField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public DataMonitorStatusesByDay statuses {
+        public PrilaDex.BT360Deploy.AdminServiceReference.DataMonitorStatusesByDay statuses {
             get {
                 return this.statusesField;
             }
@@ -118,13 +118,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetDataMonitoringStatisticsResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/schedulerService/1.0")]
-    public class GetDataMonitoringStatisticsResponse : BaseResponse {
+    public class GetDataMonitoringStatisticsResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private DataMonitoringStatistics statisticsField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.DataMonitoringStatistics statisticsField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public DataMonitoringStatistics statistics {
+        public PrilaDex.BT360Deploy.AdminServiceReference.DataMonitoringStatistics statistics {
             get {
                 return this.statisticsField;
             }
@@ -141,13 +141,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetDataMonitorExecutionResultResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/schedulerService/1.0")]
-    public class GetDataMonitorExecutionResultResponse : BaseResponse {
+    public class GetDataMonitorExecutionResultResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private DataMonitorResults resultsField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.DataMonitorResults resultsField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public DataMonitorResults results {
+        public PrilaDex.BT360Deploy.AdminServiceReference.DataMonitorResults results {
             get {
                 return this.resultsField;
             }
@@ -164,7 +164,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="DownloadArchiveFileResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/schedulerService/1.0")]
-    public class DownloadArchiveFileResponse : BaseResponse {
+    public class DownloadArchiveFileResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string downloadLinkField;
@@ -187,13 +187,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetEdiQueryDefinitionListResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/ediManagementService/1.0")]
-    public class GetEdiQueryDefinitionListResponse : BaseResponse {
+    public class GetEdiQueryDefinitionListResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private EDIQueryDefinitionList ediQueryDefinitionListField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.EDIQueryDefinitionList ediQueryDefinitionListField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public EDIQueryDefinitionList ediQueryDefinitionList {
+        public PrilaDex.BT360Deploy.AdminServiceReference.EDIQueryDefinitionList ediQueryDefinitionList {
             get {
                 return this.ediQueryDefinitionListField;
             }
@@ -210,13 +210,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetTransactionSetAggregateDetailsResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/ediManagementService/1.0")]
-    public class GetTransactionSetAggregateDetailsResponse : BaseResponse {
+    public class GetTransactionSetAggregateDetailsResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private EDITransactionSetAggregateDetailList transactionSetAggregateDetailListField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.EDITransactionSetAggregateDetailList transactionSetAggregateDetailListField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public EDITransactionSetAggregateDetailList transactionSetAggregateDetailList {
+        public PrilaDex.BT360Deploy.AdminServiceReference.EDITransactionSetAggregateDetailList transactionSetAggregateDetailList {
             get {
                 return this.transactionSetAggregateDetailListField;
             }
@@ -233,13 +233,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetAS2StatusResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/ediManagementService/1.0")]
-    public class GetAS2StatusResponse : BaseResponse {
+    public class GetAS2StatusResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private EDIAS2StatusList as2StatusListField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.EDIAS2StatusList as2StatusListField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public EDIAS2StatusList as2StatusList {
+        public PrilaDex.BT360Deploy.AdminServiceReference.EDIAS2StatusList as2StatusList {
             get {
                 return this.as2StatusListField;
             }
@@ -256,7 +256,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetInterchangeAggregateDetailsResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/ediManagementService/1.0")]
-    public class GetInterchangeAggregateDetailsResponse : BaseResponse {
+    public class GetInterchangeAggregateDetailsResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private EDIInterchangeAggregateDetailList interchangeAggregateDetailListField;
@@ -279,13 +279,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetInterchangeStatusResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/ediManagementService/1.0")]
-    public class GetInterchangeStatusResponse : BaseResponse {
+    public class GetInterchangeStatusResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private EDIInterchangeStatusList interchangeStatusListField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.EDIInterchangeStatusList interchangeStatusListField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public EDIInterchangeStatusList interchangeStatusList {
+        public PrilaDex.BT360Deploy.AdminServiceReference.EDIInterchangeStatusList interchangeStatusList {
             get {
                 return this.interchangeStatusListField;
             }
@@ -302,13 +302,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetBatchStatusResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/ediManagementService/1.0")]
-    public class GetBatchStatusResponse : BaseResponse {
+    public class GetBatchStatusResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private EDIBatchStatusList batchStatusListField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.EDIBatchStatusList batchStatusListField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public EDIBatchStatusList batchStatusList {
+        public PrilaDex.BT360Deploy.AdminServiceReference.EDIBatchStatusList batchStatusList {
             get {
                 return this.batchStatusListField;
             }
@@ -325,13 +325,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetTransactionSetDetailResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/ediManagementService/1.0")]
-    public class GetTransactionSetDetailResponse : BaseResponse {
+    public class GetTransactionSetDetailResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private EDITransactionSetDetailList transactionSetDetailListField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.EDITransactionSetDetailList transactionSetDetailListField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public EDITransactionSetDetailList transactionSetDetailList {
+        public PrilaDex.BT360Deploy.AdminServiceReference.EDITransactionSetDetailList transactionSetDetailList {
             get {
                 return this.transactionSetDetailListField;
             }
@@ -348,7 +348,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetEDIDetailsCountResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/ediManagementService/1.0")]
-    public class GetEDIDetailsCountResponse : BaseResponse {
+    public class GetEDIDetailsCountResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private EDIDetailsCount ediDetailsCountField;
@@ -371,13 +371,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetAgreementInformationListResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/ediManagementService/1.0")]
-    public class GetAgreementInformationListResponse : BaseResponse {
+    public class GetAgreementInformationListResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AgreementInformationList agreementInformationListField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.AgreementInformationList agreementInformationListField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AgreementInformationList agreementInformationList {
+        public PrilaDex.BT360Deploy.AdminServiceReference.AgreementInformationList agreementInformationList {
             get {
                 return this.agreementInformationListField;
             }
@@ -394,13 +394,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetProfileInformationResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/ediManagementService/1.0")]
-    public class GetProfileInformationResponse : BaseResponse {
+    public class GetProfileInformationResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private ProfileInformation profileInformationField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ProfileInformation profileInformationField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public ProfileInformation profileInformation {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ProfileInformation profileInformation {
             get {
                 return this.profileInformationField;
             }
@@ -417,7 +417,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetAgreementInformationResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/ediManagementService/1.0")]
-    public class GetAgreementInformationResponse : BaseResponse {
+    public class GetAgreementInformationResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private AgreementInformation agreementInformationField;
@@ -440,7 +440,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetInterchangeFunctionalAckResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/ediManagementService/1.0")]
-    public class GetInterchangeFunctionalAckResponse : BaseResponse {
+    public class GetInterchangeFunctionalAckResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private EDIInterchangeFunctionalAckList interchangeFunctionalAckListField;
@@ -463,7 +463,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetInterchangeAckResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/ediManagementService/1.0")]
-    public class GetInterchangeAckResponse : BaseResponse {
+    public class GetInterchangeAckResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private EDIInterchangeAckStatusDetail interchangeAckStatusDetailField;
@@ -486,7 +486,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetPartyInformationListResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/ediManagementService/1.0")]
-    public class GetPartyInformationListResponse : BaseResponse {
+    public class GetPartyInformationListResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private PartyInformationList partyInformationListField;
@@ -509,13 +509,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetX12FallbackSettingsInfo", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/ediManagementService/1.0")]
-    public class GetX12FallbackSettingsInfo : BaseResponse {
+    public class GetX12FallbackSettingsInfo : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private X12FallbackSettingsInfo x12FallbackSettingsInfoField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.X12FallbackSettingsInfo x12FallbackSettingsInfoField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public X12FallbackSettingsInfo x12FallbackSettingsInfo {
+        public PrilaDex.BT360Deploy.AdminServiceReference.X12FallbackSettingsInfo x12FallbackSettingsInfo {
             get {
                 return this.x12FallbackSettingsInfoField;
             }
@@ -532,13 +532,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetTransactionSetMessageContextResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/ediManagementService/1.0")]
-    public class GetTransactionSetMessageContextResponse : BaseResponse {
+    public class GetTransactionSetMessageContextResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private EDITransactionSetContentDetails transactionSetContentDetailsField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.EDITransactionSetContentDetails transactionSetContentDetailsField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public EDITransactionSetContentDetails transactionSetContentDetails {
+        public PrilaDex.BT360Deploy.AdminServiceReference.EDITransactionSetContentDetails transactionSetContentDetails {
             get {
                 return this.transactionSetContentDetailsField;
             }
@@ -555,13 +555,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetTransactionSetMessagePartResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/ediManagementService/1.0")]
-    public class GetTransactionSetMessagePartResponse : BaseResponse {
+    public class GetTransactionSetMessagePartResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private MessagePart messagePartField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.MessagePart messagePartField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public MessagePart messagePart {
+        public PrilaDex.BT360Deploy.AdminServiceReference.MessagePart messagePart {
             get {
                 return this.messagePartField;
             }
@@ -578,7 +578,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetPartyInformationResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/ediManagementService/1.0")]
-    public class GetPartyInformationResponse : BaseResponse {
+    public class GetPartyInformationResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private PartyInformation partyInformationField;
@@ -601,7 +601,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetEdiConfiguredCheckResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/ediManagementService/1.0")]
-    public class GetEdiConfiguredCheckResponse : BaseResponse {
+    public class GetEdiConfiguredCheckResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private bool isEDIConfiguredField;
@@ -624,7 +624,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetEDIFACTFallbackSettingsInfo", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/ediManagementService/1.0")]
-    public class GetEDIFACTFallbackSettingsInfo : BaseResponse {
+    public class GetEDIFACTFallbackSettingsInfo : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private EDIFACTFallbackSettingsInfo edifactFallbackSettingsInfoField;
@@ -647,13 +647,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetThrottlingEnvironmentMatrixResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/analyticsService/1.0")]
-    public class GetThrottlingEnvironmentMatrixResponse : BaseResponse {
+    public class GetThrottlingEnvironmentMatrixResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private ThrottlingEnvironmentMatrix matrixField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ThrottlingEnvironmentMatrix matrixField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public ThrottlingEnvironmentMatrix matrix {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ThrottlingEnvironmentMatrix matrix {
             get {
                 return this.matrixField;
             }
@@ -670,13 +670,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetUnprocessedMessageThrottlingResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/analyticsService/1.0")]
-    public class GetUnprocessedMessageThrottlingResponse : BaseResponse {
+    public class GetUnprocessedMessageThrottlingResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private UnprocessedMessageThrottling unprocessedMessageThrottlingField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.UnprocessedMessageThrottling unprocessedMessageThrottlingField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public UnprocessedMessageThrottling unprocessedMessageThrottling {
+        public PrilaDex.BT360Deploy.AdminServiceReference.UnprocessedMessageThrottling unprocessedMessageThrottling {
             get {
                 return this.unprocessedMessageThrottlingField;
             }

@@ -18,7 +18,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         private string SenderPartyNameField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private EDIInterchangeStatusDirection DirectionField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.EDIInterchangeStatusDirection DirectionField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string InterchangeDateTimeField;
@@ -100,7 +100,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
-        public EDIInterchangeStatusDirection Direction {
+        public PrilaDex.BT360Deploy.AdminServiceReference.EDIInterchangeStatusDirection Direction {
             get {
                 return this.DirectionField;
             }

@@ -17,13 +17,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetDataMonitorScheduleListResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/schedulerService/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetDataMonitorScheduleListResponse : PrilaDex.BT360Deploy.BizTalkGroupServiceReference.BaseResponse {
+    public partial class GetDataMonitorScheduleListResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ScheduleBasicInfoList scheduleBasicInfoListField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ScheduleBasicInfoList scheduleBasicInfoListField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ScheduleBasicInfoList scheduleBasicInfoList {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ScheduleBasicInfoList scheduleBasicInfoList {
             get {
                 return this.scheduleBasicInfoListField;
             }

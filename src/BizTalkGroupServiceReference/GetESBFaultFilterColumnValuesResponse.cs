@@ -17,7 +17,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetESBFaultFilterColumnValuesResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/esbManagementService/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetESBFaultFilterColumnValuesResponse : PrilaDex.BT360Deploy.BizTalkGroupServiceReference.BaseResponse {
+    public partial class GetESBFaultFilterColumnValuesResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ESBFaultFilterColumnValues esbFaultFilterColumnValuesField;

@@ -10,12 +10,12 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     public partial class GetInterchangeStatusRequest : BaseRequest {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private CompositeFilter compositeFilterField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.CompositeFilter compositeFilterField;
         
         private int maxMatchesField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public CompositeFilter compositeFilter {
+        public PrilaDex.BT360Deploy.AdminServiceReference.CompositeFilter compositeFilter {
             get {
                 return this.compositeFilterField;
             }

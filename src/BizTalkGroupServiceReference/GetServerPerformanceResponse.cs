@@ -17,7 +17,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetServerPerformanceResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/graphData/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetServerPerformanceResponse : PrilaDex.BT360Deploy.BizTalkGroupServiceReference.BaseResponse {
+    public partial class GetServerPerformanceResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.DataPoints dataField;
         

@@ -3,16 +3,16 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetThrottlingErrorsResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/analyticsService/1.0")]
-    public class GetThrottlingErrorsResponse : BaseResponse {
+    public class GetThrottlingErrorsResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private ThrottlingCollectionErrors errorListField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ThrottlingCollectionErrors errorListField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int totalErrorsField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public ThrottlingCollectionErrors errorList {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ThrottlingCollectionErrors errorList {
             get {
                 return this.errorListField;
             }

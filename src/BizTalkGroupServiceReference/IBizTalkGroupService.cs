@@ -7,10 +7,10 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     public interface IBizTalkGroupService {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetBizTalkServerList", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetBizTalkServerListResponse")]
-        GetBizTalkServerListResponse GetBizTalkServerList(string environmentId);
+        PrilaDex.BT360Deploy.AdminServiceReference.GetBizTalkServerListResponse GetBizTalkServerList(string environmentId);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetBizTalkServerList", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetBizTalkServerListResponse")]
-        System.Threading.Tasks.Task<GetBizTalkServerListResponse> GetBizTalkServerListAsync(string environmentId);
+        System.Threading.Tasks.Task<PrilaDex.BT360Deploy.AdminServiceReference.GetBizTalkServerListResponse> GetBizTalkServerListAsync(string environmentId);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetBizTalkServer", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetBizTalkServerResponse")]
         GetBizTalkServerResponse GetBizTalkServer(string environmentId, string biztalkServerName);
@@ -115,10 +115,10 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         System.Threading.Tasks.Task<GetBizTalkApplicationNamesResponse> GetBizTalkApplicationNamesAsync(string environmentId);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetBizTalkApplication", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetBizTalkApplicationResponse")]
-        GetBizTalkApplicationResponse GetBizTalkApplication(string environmentId, string applicationName);
+        PrilaDex.BT360Deploy.AdminServiceReference.GetBizTalkApplicationResponse GetBizTalkApplication(string environmentId, string applicationName);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetBizTalkApplication", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetBizTalkApplicationResponse")]
-        System.Threading.Tasks.Task<GetBizTalkApplicationResponse> GetBizTalkApplicationAsync(string environmentId, string applicationName);
+        System.Threading.Tasks.Task<PrilaDex.BT360Deploy.AdminServiceReference.GetBizTalkApplicationResponse> GetBizTalkApplicationAsync(string environmentId, string applicationName);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetBizTalkApplicationsList", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetBizTalkApplicationsListResponse")]
         GetBizTalkApplicationsListResponse GetBizTalkApplicationsList(string environmentId);
@@ -145,40 +145,40 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         System.Threading.Tasks.Task<GetPlatformSettingsStatisticsResponse> GetPlatformSettingsStatisticsAsync(string environmentId);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetSendPorts", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetSendPortsResponse")]
-        GetSendPortsResponse GetSendPorts(string environmentId, string hostName);
+        PrilaDex.BT360Deploy.AdminServiceReference.GetSendPortsResponse GetSendPorts(string environmentId, string hostName);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetSendPorts", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetSendPortsResponse")]
-        System.Threading.Tasks.Task<GetSendPortsResponse> GetSendPortsAsync(string environmentId, string hostName);
+        System.Threading.Tasks.Task<PrilaDex.BT360Deploy.AdminServiceReference.GetSendPortsResponse> GetSendPortsAsync(string environmentId, string hostName);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetReceivePorts", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetReceivePortsResponse")]
-        GetReceivePortsResponse GetReceivePorts(string environmentId, string hostName);
+        PrilaDex.BT360Deploy.AdminServiceReference.GetReceivePortsResponse GetReceivePorts(string environmentId, string hostName);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetReceivePorts", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetReceivePortsResponse")]
-        System.Threading.Tasks.Task<GetReceivePortsResponse> GetReceivePortsAsync(string environmentId, string hostName);
+        System.Threading.Tasks.Task<PrilaDex.BT360Deploy.AdminServiceReference.GetReceivePortsResponse> GetReceivePortsAsync(string environmentId, string hostName);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetOrchestrations", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetOrchestrationsResponse")]
-        GetOrchestrationsResponse GetOrchestrations(string environmentId, string hostName);
+        PrilaDex.BT360Deploy.AdminServiceReference.GetOrchestrationsResponse GetOrchestrations(string environmentId, string hostName);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetOrchestrations", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetOrchestrationsResponse")]
-        System.Threading.Tasks.Task<GetOrchestrationsResponse> GetOrchestrationsAsync(string environmentId, string hostName);
+        System.Threading.Tasks.Task<PrilaDex.BT360Deploy.AdminServiceReference.GetOrchestrationsResponse> GetOrchestrationsAsync(string environmentId, string hostName);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetSendPortsBasic", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetSendPortsBasicResponse")]
-        GetSendPortsResponse GetSendPortsBasic(string environmentId);
+        PrilaDex.BT360Deploy.AdminServiceReference.GetSendPortsResponse GetSendPortsBasic(string environmentId);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetSendPortsBasic", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetSendPortsBasicResponse")]
-        System.Threading.Tasks.Task<GetSendPortsResponse> GetSendPortsBasicAsync(string environmentId);
+        System.Threading.Tasks.Task<PrilaDex.BT360Deploy.AdminServiceReference.GetSendPortsResponse> GetSendPortsBasicAsync(string environmentId);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetReceivePortsBasic", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetReceivePortsBasicResponse")]
-        GetReceivePortsResponse GetReceivePortsBasic(string environmentId);
+        PrilaDex.BT360Deploy.AdminServiceReference.GetReceivePortsResponse GetReceivePortsBasic(string environmentId);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetReceivePortsBasic", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetReceivePortsBasicResponse")]
-        System.Threading.Tasks.Task<GetReceivePortsResponse> GetReceivePortsBasicAsync(string environmentId);
+        System.Threading.Tasks.Task<PrilaDex.BT360Deploy.AdminServiceReference.GetReceivePortsResponse> GetReceivePortsBasicAsync(string environmentId);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetOrchestrationsBasic", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetOrchestrationsBasicResponse")]
-        GetOrchestrationsResponse GetOrchestrationsBasic(string environmentId);
+        PrilaDex.BT360Deploy.AdminServiceReference.GetOrchestrationsResponse GetOrchestrationsBasic(string environmentId);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetOrchestrationsBasic", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetOrchestrationsBasicResponse")]
-        System.Threading.Tasks.Task<GetOrchestrationsResponse> GetOrchestrationsBasicAsync(string environmentId);
+        System.Threading.Tasks.Task<PrilaDex.BT360Deploy.AdminServiceReference.GetOrchestrationsResponse> GetOrchestrationsBasicAsync(string environmentId);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetTopology", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetTopologyResponse")]
         GetTopologyResponse GetTopology(string environmentId);
@@ -193,10 +193,10 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         System.Threading.Tasks.Task<GetBizTalkGroupStatisticsResponse> GetBizTalkGroupStatisticsAsync(string environmentId);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetBizTalkGeneral", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetBizTalkGeneralResponse")]
-        GetBizTalkGroupGeneralResponse GetBizTalkGeneral(string environmentId);
+        PrilaDex.BT360Deploy.AdminServiceReference.GetBizTalkGroupGeneralResponse GetBizTalkGeneral(string environmentId);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetBizTalkGeneral", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetBizTalkGeneralResponse")]
-        System.Threading.Tasks.Task<GetBizTalkGroupGeneralResponse> GetBizTalkGeneralAsync(string environmentId);
+        System.Threading.Tasks.Task<PrilaDex.BT360Deploy.AdminServiceReference.GetBizTalkGroupGeneralResponse> GetBizTalkGeneralAsync(string environmentId);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetBizTalkDatabases", ReplyAction="http://www.kovai.co.uk/biztalk360/services/1.0/IBizTalkGroupService/GetBizTalkDatabasesResponse")]
         GetBizTalkGroupDatabasesResponse GetBizTalkDatabases(string environmentId);

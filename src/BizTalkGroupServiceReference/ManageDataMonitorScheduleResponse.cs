@@ -17,13 +17,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ManageDataMonitorScheduleResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/schedulerService/1.0")]
     [System.SerializableAttribute()]
-    public partial class ManageDataMonitorScheduleResponse : PrilaDex.BT360Deploy.BizTalkGroupServiceReference.BaseResponse {
+    public partial class ManageDataMonitorScheduleResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private DataMonitorSchedule dataMonitorScheduleField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.DataMonitorSchedule dataMonitorScheduleField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public DataMonitorSchedule dataMonitorSchedule {
+        public PrilaDex.BT360Deploy.AdminServiceReference.DataMonitorSchedule dataMonitorSchedule {
             get {
                 return this.dataMonitorScheduleField;
             }

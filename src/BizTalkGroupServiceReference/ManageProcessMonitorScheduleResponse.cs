@@ -17,13 +17,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ManageProcessMonitorScheduleResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/schedulerService/1.0")]
     [System.SerializableAttribute()]
-    public partial class ManageProcessMonitorScheduleResponse : PrilaDex.BT360Deploy.BizTalkGroupServiceReference.BaseResponse {
+    public partial class ManageProcessMonitorScheduleResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ProcessMonitorSchedule processMonitorScheduleField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ProcessMonitorSchedule processMonitorScheduleField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ProcessMonitorSchedule processMonitorSchedule {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ProcessMonitorSchedule processMonitorSchedule {
             get {
                 return this.processMonitorScheduleField;
             }

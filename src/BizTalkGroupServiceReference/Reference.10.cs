@@ -533,10 +533,10 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
         private string hostNameField;
 
         [OptionalField]
-        private BizTalkHostInstanceStatus statusField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.BizTalkHostInstanceStatus statusField;
 
         [OptionalField]
-        private ClusterType clusterTypeField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ClusterType clusterTypeField;
 
         [OptionalField]
         private BizTalkHostInstanceRegistrySettings hostInstanceRegistrySettingsField;
@@ -653,7 +653,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
         }
 
         [DataMember(Order = 7)]
-        public BizTalkHostInstanceStatus status
+        public PrilaDex.BT360Deploy.AdminServiceReference.BizTalkHostInstanceStatus status
         {
             get { return this.statusField; }
             set
@@ -667,7 +667,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
         }
 
         [DataMember(Order = 8)]
-        public ClusterType clusterType
+        public PrilaDex.BT360Deploy.AdminServiceReference.ClusterType clusterType
         {
             get { return this.clusterTypeField; }
             set
@@ -882,7 +882,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
         private string nameField;
 
         [OptionalField]
-        private ReceivePort receivePortField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ReceivePort receivePortField;
 
         [OptionalField]
         private PortType portTypeField;
@@ -909,7 +909,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
         }
 
         [DataMember(EmitDefaultValue = false)]
-        public ReceivePort receivePort
+        public PrilaDex.BT360Deploy.AdminServiceReference.ReceivePort receivePort
         {
             get { return this.receivePortField; }
             set

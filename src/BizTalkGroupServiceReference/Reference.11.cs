@@ -37,7 +37,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.DataMonitorScheduleList ediDataMonitorsField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.OverwriteOption overwriteExistingAlarmField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.OverwriteOption overwriteExistingAlarmField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string duplicateAlarmNameField;
@@ -157,7 +157,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=8)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.OverwriteOption overwriteExistingAlarm {
+        public PrilaDex.BT360Deploy.AdminServiceReference.OverwriteOption overwriteExistingAlarm {
             get {
                 return this.overwriteExistingAlarmField;
             }
@@ -719,22 +719,22 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.MappingSections applicationAdvancedField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.MappingSections applicationAdvancedField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.MappingSections biztalkServerField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.MappingSections biztalkServerField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.MappingSections sqlServerField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.MappingSections sqlServerField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.MappingSections sqlInstanceField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.MappingSections sqlInstanceField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.MappingSections biztalkEnvironmentField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.MappingSections biztalkEnvironmentField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.MappingSections messageBoxViewerField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.MappingSections messageBoxViewerField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -747,7 +747,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.MappingSections applicationAdvanced {
+        public PrilaDex.BT360Deploy.AdminServiceReference.MappingSections applicationAdvanced {
             get {
                 return this.applicationAdvancedField;
             }
@@ -760,7 +760,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.MappingSections biztalkServer {
+        public PrilaDex.BT360Deploy.AdminServiceReference.MappingSections biztalkServer {
             get {
                 return this.biztalkServerField;
             }
@@ -773,7 +773,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.MappingSections sqlServer {
+        public PrilaDex.BT360Deploy.AdminServiceReference.MappingSections sqlServer {
             get {
                 return this.sqlServerField;
             }
@@ -786,7 +786,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.MappingSections sqlInstance {
+        public PrilaDex.BT360Deploy.AdminServiceReference.MappingSections sqlInstance {
             get {
                 return this.sqlInstanceField;
             }
@@ -799,7 +799,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.MappingSections biztalkEnvironment {
+        public PrilaDex.BT360Deploy.AdminServiceReference.MappingSections biztalkEnvironment {
             get {
                 return this.biztalkEnvironmentField;
             }
@@ -812,7 +812,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.MappingSections messageBoxViewer {
+        public PrilaDex.BT360Deploy.AdminServiceReference.MappingSections messageBoxViewer {
             get {
                 return this.messageBoxViewerField;
             }

@@ -518,9 +518,9 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.BizTalkEnvironmentSetting environmentField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.BizTalkEnvironmentSetting environmentField;
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ImportAlarmResultList alarmResultField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ImportAlarmResultList alarmResultField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -533,7 +533,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.BizTalkEnvironmentSetting environment {
+        public PrilaDex.BT360Deploy.AdminServiceReference.BizTalkEnvironmentSetting environment {
             get {
                 return this.environmentField;
             }
@@ -546,7 +546,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ImportAlarmResultList alarmResult {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ImportAlarmResultList alarmResult {
             get {
                 return this.alarmResultField;
             }
@@ -577,26 +577,26 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         private string alarmNameField;
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ImportStatus importStatusField;
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.OverwriteOption overwriteStatusField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ImportStatus importStatusField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.OverwriteOption overwriteStatusField;
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string exceptionDetailField;
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private bool isAnyMappingExceptionField;
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ImportMappingResultList alarmMappingsResultField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ImportMappingResultList alarmMappingsResultField;
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ImportProcessMonitorResultList processMonitorResultField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ImportProcessMonitorResultList processMonitorResultField;
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ImportDataMonitorResultList mbqDataMonitorResultField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ImportDataMonitorResultList mbqDataMonitorResultField;
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ImportDataMonitorResultList tdqDataMonitorResultField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ImportDataMonitorResultList tdqDataMonitorResultField;
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ImportDataMonitorResultList bamDataMonitorResultField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ImportDataMonitorResultList bamDataMonitorResultField;
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ImportDataMonitorResultList esbDataMonitorResultField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ImportDataMonitorResultList esbDataMonitorResultField;
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ImportDataMonitorResultList ediDataMonitorResultField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ImportDataMonitorResultList ediDataMonitorResultField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -622,7 +622,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ImportStatus importStatus {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ImportStatus importStatus {
             get {
                 return this.importStatusField;
             }
@@ -635,7 +635,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.OverwriteOption overwriteStatus {
+        public PrilaDex.BT360Deploy.AdminServiceReference.OverwriteOption overwriteStatus {
             get {
                 return this.overwriteStatusField;
             }
@@ -674,7 +674,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ImportMappingResultList alarmMappingsResult {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ImportMappingResultList alarmMappingsResult {
             get {
                 return this.alarmMappingsResultField;
             }
@@ -687,7 +687,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=6)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ImportProcessMonitorResultList processMonitorResult {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ImportProcessMonitorResultList processMonitorResult {
             get {
                 return this.processMonitorResultField;
             }
@@ -700,7 +700,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=7)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ImportDataMonitorResultList mbqDataMonitorResult {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ImportDataMonitorResultList mbqDataMonitorResult {
             get {
                 return this.mbqDataMonitorResultField;
             }
@@ -713,7 +713,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=8)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ImportDataMonitorResultList tdqDataMonitorResult {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ImportDataMonitorResultList tdqDataMonitorResult {
             get {
                 return this.tdqDataMonitorResultField;
             }
@@ -726,7 +726,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=9)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ImportDataMonitorResultList bamDataMonitorResult {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ImportDataMonitorResultList bamDataMonitorResult {
             get {
                 return this.bamDataMonitorResultField;
             }
@@ -739,7 +739,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=10)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ImportDataMonitorResultList esbDataMonitorResult {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ImportDataMonitorResultList esbDataMonitorResult {
             get {
                 return this.esbDataMonitorResultField;
             }
@@ -752,7 +752,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=11)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ImportDataMonitorResultList ediDataMonitorResult {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ImportDataMonitorResultList ediDataMonitorResult {
             get {
                 return this.ediDataMonitorResultField;
             }
@@ -782,11 +782,11 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.SupportedMonitorGroup groupTypeField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.SupportedMonitorGroup groupTypeField;
         private string groupNameField;
         private string pluginNameField;
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ImportStatus importStatusField;
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ChoiceYesUnknownNotApplicable isGroupNameMappedField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ImportStatus importStatusField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ChoiceYesUnknownNotApplicable isGroupNameMappedField;
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string exceptionDetailField;
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -803,7 +803,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.SupportedMonitorGroup groupType {
+        public PrilaDex.BT360Deploy.AdminServiceReference.SupportedMonitorGroup groupType {
             get {
                 return this.groupTypeField;
             }
@@ -842,7 +842,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=3)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ImportStatus importStatus {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ImportStatus importStatus {
             get {
                 return this.importStatusField;
             }
@@ -855,7 +855,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=4)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ChoiceYesUnknownNotApplicable isGroupNameMapped {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ChoiceYesUnknownNotApplicable isGroupNameMapped {
             get {
                 return this.isGroupNameMappedField;
             }

@@ -17,7 +17,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         
         private string serializedJsonMonitorConfigField;
         
-        private ManageOperation operationField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ManageOperation operationField;
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
         public string alarmName {
@@ -85,7 +85,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=5)]
-        public ManageOperation operation {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ManageOperation operation {
             get {
                 return this.operationField;
             }
@@ -194,12 +194,12 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="GetAlertHistoryBySMSRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     public class GetAlertHistoryBySMSRequest : BaseRequest {
         
-        private CompositeFilter filterField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.CompositeFilter filterField;
         
         private int maxMatchesField;
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
-        public CompositeFilter filter {
+        public PrilaDex.BT360Deploy.AdminServiceReference.CompositeFilter filter {
             get {
                 return this.filterField;
             }
@@ -231,12 +231,12 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="GetAlertHistoryByNCRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     public class GetAlertHistoryByNCRequest : BaseRequest {
         
-        private CompositeFilter filterField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.CompositeFilter filterField;
         
         private int maxMatchesField;
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
-        public CompositeFilter filter {
+        public PrilaDex.BT360Deploy.AdminServiceReference.CompositeFilter filter {
             get {
                 return this.filterField;
             }
@@ -279,7 +279,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         
         private string serializedMonitorConfigField;
         
-        private ManageOperation operationField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ManageOperation operationField;
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
         public UserAlarm userAlarm {
@@ -347,7 +347,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=5)]
-        public ManageOperation operation {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ManageOperation operation {
             get {
                 return this.operationField;
             }
@@ -367,10 +367,10 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     public class RemoveOrphanedApplicationRequest : BaseRequest {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private StringList applicationNamesField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.StringList applicationNamesField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public StringList applicationNames {
+        public PrilaDex.BT360Deploy.AdminServiceReference.StringList applicationNames {
             get {
                 return this.applicationNamesField;
             }
@@ -389,10 +389,10 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="GetAllErrorsAndWarningsForAlarmsRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     public class GetAllErrorsAndWarningsForAlarmsRequest : BaseRequest {
         
-        private StringList alarmNamesField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.StringList alarmNamesField;
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
-        public StringList alarmNames {
+        public PrilaDex.BT360Deploy.AdminServiceReference.StringList alarmNames {
             get {
                 return this.alarmNamesField;
             }
@@ -411,10 +411,10 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="UpdateHPOMSettingRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     public class UpdateHPOMSettingRequest : BaseRequest {
         
-        private HPOMSetting hpomSettingField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.HPOMSetting hpomSettingField;
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
-        public HPOMSetting hpomSetting {
+        public PrilaDex.BT360Deploy.AdminServiceReference.HPOMSetting hpomSetting {
             get {
                 return this.hpomSettingField;
             }
@@ -434,10 +434,10 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     public class UpdateConfiguredSQLServerNamesRequest : BaseRequest {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private StringList serverNamesField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.StringList serverNamesField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public StringList serverNames {
+        public PrilaDex.BT360Deploy.AdminServiceReference.StringList serverNames {
             get {
                 return this.serverNamesField;
             }
@@ -456,12 +456,12 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="GetAlertHistoryByEmailRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     public class GetAlertHistoryByEmailRequest : BaseRequest {
         
-        private CompositeFilter filterField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.CompositeFilter filterField;
         
         private int maxMatchesField;
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
-        public CompositeFilter filter {
+        public PrilaDex.BT360Deploy.AdminServiceReference.CompositeFilter filter {
             get {
                 return this.filterField;
             }
@@ -539,10 +539,10 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     public class SetAlertMaintenanceRequest : BaseRequest {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AlertMaintenance alertMaintenanceField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.AlertMaintenance alertMaintenanceField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AlertMaintenance alertMaintenance {
+        public PrilaDex.BT360Deploy.AdminServiceReference.AlertMaintenance alertMaintenance {
             get {
                 return this.alertMaintenanceField;
             }
@@ -806,9 +806,9 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         
         private string applicationNameField;
         
-        private OrchestrationCollection orchestrationsField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.OrchestrationCollection orchestrationsField;
         
-        private OrchestrationOperation operationField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.OrchestrationOperation operationField;
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
         public string applicationName {
@@ -824,7 +824,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
-        public OrchestrationCollection orchestrations {
+        public PrilaDex.BT360Deploy.AdminServiceReference.OrchestrationCollection orchestrations {
             get {
                 return this.orchestrationsField;
             }
@@ -837,7 +837,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=2)]
-        public OrchestrationOperation operation {
+        public PrilaDex.BT360Deploy.AdminServiceReference.OrchestrationOperation operation {
             get {
                 return this.operationField;
             }
@@ -858,9 +858,9 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         
         private string applicationNameField;
         
-        private ReceiveLocationCollection receiveLocationsField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ReceiveLocationCollection receiveLocationsField;
         
-        private ReceiveLocationOperation operationField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ReceiveLocationOperation operationField;
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
         public string applicationName {
@@ -876,7 +876,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
-        public ReceiveLocationCollection receiveLocations {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ReceiveLocationCollection receiveLocations {
             get {
                 return this.receiveLocationsField;
             }
@@ -889,7 +889,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=2)]
-        public ReceiveLocationOperation operation {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ReceiveLocationOperation operation {
             get {
                 return this.operationField;
             }

@@ -7,7 +7,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetApplicationsAlarmMappingResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     [System.SerializableAttribute()]
-    public class GetApplicationsAlarmMappingResponse : BaseResponse {
+    public class GetApplicationsAlarmMappingResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ApplicationNames applicationNamesField;
@@ -47,14 +47,14 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetAlertHistoryByNCResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     [System.SerializableAttribute()]
-    public class GetAlertHistoryByNCResponse : BaseResponse {
+    public class GetAlertHistoryByNCResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.AlertHistoryByNCCollection ncHistoryCollectionField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.AlertHistoryByNCCollection ncHistoryCollectionField;
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.AlertHistoryByNCCollection ncHistoryCollection {
+        public PrilaDex.BT360Deploy.AdminServiceReference.AlertHistoryByNCCollection ncHistoryCollection {
             get {
                 return this.ncHistoryCollectionField;
             }
@@ -72,13 +72,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetAlertMonitorConfigResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     [System.SerializableAttribute()]
-    public class GetAlertMonitorConfigResponse : BaseResponse {
+    public class GetAlertMonitorConfigResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string serializedMonitorConfigField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.MonitorStatus monitorStatusField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.MonitorStatus monitorStatusField;
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
@@ -96,7 +96,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.MonitorStatus monitorStatus {
+        public PrilaDex.BT360Deploy.AdminServiceReference.MonitorStatus monitorStatus {
             get {
                 return this.monitorStatusField;
             }
@@ -114,14 +114,14 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetAlertHistoryBySMSResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     [System.SerializableAttribute()]
-    public class GetAlertHistoryBySMSResponse : BaseResponse {
+    public class GetAlertHistoryBySMSResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.AlertHistoryBySMSCollection smsHistoryCollectionField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.AlertHistoryBySMSCollection smsHistoryCollectionField;
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.AlertHistoryBySMSCollection smsHistoryCollection {
+        public PrilaDex.BT360Deploy.AdminServiceReference.AlertHistoryBySMSCollection smsHistoryCollection {
             get {
                 return this.smsHistoryCollectionField;
             }
@@ -139,7 +139,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetMBVThresholdResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     [System.SerializableAttribute()]
-    public class GetMBVThresholdResponse : BaseResponse {
+    public class GetMBVThresholdResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.MBVThreshold thresholdField;
@@ -164,14 +164,14 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetAlertHistoryByEmailResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     [System.SerializableAttribute()]
-    public class GetAlertHistoryByEmailResponse : BaseResponse {
+    public class GetAlertHistoryByEmailResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.AlertHistoryByEmailCollection emailHistoryCollectionField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.AlertHistoryByEmailCollection emailHistoryCollectionField;
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.AlertHistoryByEmailCollection emailHistoryCollection {
+        public PrilaDex.BT360Deploy.AdminServiceReference.AlertHistoryByEmailCollection emailHistoryCollection {
             get {
                 return this.emailHistoryCollectionField;
             }
@@ -189,14 +189,14 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetEmailFormatResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     [System.SerializableAttribute()]
-    public class GetEmailFormatResponse : BaseResponse {
+    public class GetEmailFormatResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.EmailFormat emailFormatField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.EmailFormat emailFormatField;
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.EmailFormat emailFormat {
+        public PrilaDex.BT360Deploy.AdminServiceReference.EmailFormat emailFormat {
             get {
                 return this.emailFormatField;
             }
@@ -214,16 +214,16 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ManageAlertMonitorConfigResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     [System.SerializableAttribute()]
-    public class ManageAlertMonitorConfigResponse : BaseResponse {
+    public class ManageAlertMonitorConfigResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string serializedMonitorConfigField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.MonitorStatus monitorStatusField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.MonitorStatus monitorStatusField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ManageOperation operationField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ManageOperation operationField;
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
@@ -241,7 +241,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.MonitorStatus monitorStatus {
+        public PrilaDex.BT360Deploy.AdminServiceReference.MonitorStatus monitorStatus {
             get {
                 return this.monitorStatusField;
             }
@@ -255,7 +255,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ManageOperation operation {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ManageOperation operation {
             get {
                 return this.operationField;
             }
@@ -273,7 +273,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetApplicationNamesInEnvironmentResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     [System.SerializableAttribute()]
-    public class GetApplicationNamesInEnvironmentResponse : BaseResponse {
+    public class GetApplicationNamesInEnvironmentResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ApplicationNames applicationNamesField;
@@ -298,14 +298,14 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetAllErrorsAndWarningsForAlarmsResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     [System.SerializableAttribute()]
-    public class GetAllErrorsAndWarningsForAlarmsResponse : BaseResponse {
+    public class GetAllErrorsAndWarningsForAlarmsResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.AlarmIssues alarmIssuesField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.AlarmIssues alarmIssuesField;
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.AlarmIssues alarmIssues {
+        public PrilaDex.BT360Deploy.AdminServiceReference.AlarmIssues alarmIssues {
             get {
                 return this.alarmIssuesField;
             }
@@ -323,14 +323,14 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetUserAlarmApplicationNamesMappingsResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     [System.SerializableAttribute()]
-    public class GetUserAlarmApplicationNamesMappingsResponse : BaseResponse {
+    public class GetUserAlarmApplicationNamesMappingsResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.UserAlarmApplicationNamesMappings mappingsField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.UserAlarmApplicationNamesMappings mappingsField;
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.UserAlarmApplicationNamesMappings mappings {
+        public PrilaDex.BT360Deploy.AdminServiceReference.UserAlarmApplicationNamesMappings mappings {
             get {
                 return this.mappingsField;
             }
@@ -348,17 +348,17 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetLatestMonitoringDataResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     [System.SerializableAttribute()]
-    public class GetLatestMonitoringDataResponse : BaseResponse {
+    public class GetLatestMonitoringDataResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.MonitoringDataList monitoringDataListField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.MonitoringDataList monitoringDataListField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.MonitoringServiceHealth monitoringServiceHealthField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.MonitoringServiceHealth monitoringServiceHealthField;
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.MonitoringDataList monitoringDataList {
+        public PrilaDex.BT360Deploy.AdminServiceReference.MonitoringDataList monitoringDataList {
             get {
                 return this.monitoringDataListField;
             }
@@ -372,7 +372,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.MonitoringServiceHealth monitoringServiceHealth {
+        public PrilaDex.BT360Deploy.AdminServiceReference.MonitoringServiceHealth monitoringServiceHealth {
             get {
                 return this.monitoringServiceHealthField;
             }
@@ -390,14 +390,14 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ValidateNotificationChannelResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     [System.SerializableAttribute()]
-    public class ValidateNotificationChannelResponse : BaseResponse {
+    public class ValidateNotificationChannelResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.NotificationChannel notificationChannelField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.NotificationChannel notificationChannelField;
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.NotificationChannel notificationChannel {
+        public PrilaDex.BT360Deploy.AdminServiceReference.NotificationChannel notificationChannel {
             get {
                 return this.notificationChannelField;
             }
@@ -415,14 +415,14 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetNotificationChannelsResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     [System.SerializableAttribute()]
-    public class GetNotificationChannelsResponse : BaseResponse {
+    public class GetNotificationChannelsResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.NotificationChannelList channelsField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.NotificationChannelList channelsField;
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.NotificationChannelList channels {
+        public PrilaDex.BT360Deploy.AdminServiceReference.NotificationChannelList channels {
             get {
                 return this.channelsField;
             }
@@ -440,14 +440,14 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetHPOMSettingResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     [System.SerializableAttribute()]
-    public class GetHPOMSettingResponse : BaseResponse {
+    public class GetHPOMSettingResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.HPOMSetting hpomSettingField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.HPOMSetting hpomSettingField;
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.HPOMSetting hpomSetting {
+        public PrilaDex.BT360Deploy.AdminServiceReference.HPOMSetting hpomSetting {
             get {
                 return this.hpomSettingField;
             }
@@ -465,7 +465,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="VerifyHPOMSettingResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     [System.SerializableAttribute()]
-    public class VerifyHPOMSettingResponse : BaseResponse {
+    public class VerifyHPOMSettingResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string hostNameField;
@@ -474,7 +474,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         private string incidentIDField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.HPOMSetting hpomSettingField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.HPOMSetting hpomSettingField;
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
@@ -506,7 +506,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.HPOMSetting hpomSetting {
+        public PrilaDex.BT360Deploy.AdminServiceReference.HPOMSetting hpomSetting {
             get {
                 return this.hpomSettingField;
             }
@@ -524,14 +524,14 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetConfiguredSQLServerNamesResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     [System.SerializableAttribute()]
-    public class GetConfiguredSQLServerNamesResponse : BaseResponse {
+    public class GetConfiguredSQLServerNamesResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.StringList serverNamesField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.StringList serverNamesField;
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.StringList serverNames {
+        public PrilaDex.BT360Deploy.AdminServiceReference.StringList serverNames {
             get {
                 return this.serverNamesField;
             }
@@ -549,7 +549,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="UpdateConfiguredSQLServerNamesResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     [System.SerializableAttribute()]
-    public class UpdateConfiguredSQLServerNamesResponse : BaseResponse {
+    public class UpdateConfiguredSQLServerNamesResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
     }
     
     /// <remarks/>
@@ -557,14 +557,14 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="UpdateHPOMSettingResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     [System.SerializableAttribute()]
-    public class UpdateHPOMSettingResponse : BaseResponse {
+    public class UpdateHPOMSettingResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.HPOMSetting hpomSettingField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.HPOMSetting hpomSettingField;
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.HPOMSetting hpomSetting {
+        public PrilaDex.BT360Deploy.AdminServiceReference.HPOMSetting hpomSetting {
             get {
                 return this.hpomSettingField;
             }
@@ -582,14 +582,14 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetReceivePortResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkApplication/1.0")]
     [System.SerializableAttribute()]
-    public class GetReceivePortResponse : BaseResponse {
+    public class GetReceivePortResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ReceivePort receivePortField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ReceivePort receivePortField;
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ReceivePort receivePort {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ReceivePort receivePort {
             get {
                 return this.receivePortField;
             }
@@ -607,14 +607,14 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetOrchestrationResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkApplication/1.0")]
     [System.SerializableAttribute()]
-    public class GetOrchestrationResponse : BaseResponse {
+    public class GetOrchestrationResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.BizTalkOrchestration orchestrationField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.BizTalkOrchestration orchestrationField;
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.BizTalkOrchestration orchestration {
+        public PrilaDex.BT360Deploy.AdminServiceReference.BizTalkOrchestration orchestration {
             get {
                 return this.orchestrationField;
             }
@@ -632,14 +632,14 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetSendPortGroupResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkApplication/1.0")]
     [System.SerializableAttribute()]
-    public class GetSendPortGroupResponse : BaseResponse {
+    public class GetSendPortGroupResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.SendPortGroup sendPortGroupField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.SendPortGroup sendPortGroupField;
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.SendPortGroup sendPortGroup {
+        public PrilaDex.BT360Deploy.AdminServiceReference.SendPortGroup sendPortGroup {
             get {
                 return this.sendPortGroupField;
             }
@@ -657,14 +657,14 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetReceiveLocationResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkApplication/1.0")]
     [System.SerializableAttribute()]
-    public class GetReceiveLocationResponse : BaseResponse {
+    public class GetReceiveLocationResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ReceiveLocation receiveLocationField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ReceiveLocation receiveLocationField;
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ReceiveLocation receiveLocation {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ReceiveLocation receiveLocation {
             get {
                 return this.receiveLocationField;
             }
@@ -682,14 +682,14 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetPipelineResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkApplication/1.0")]
     [System.SerializableAttribute()]
-    public class GetPipelineResponse : BaseResponse {
+    public class GetPipelineResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.Pipeline pipelineField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.Pipeline pipelineField;
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.Pipeline pipeline {
+        public PrilaDex.BT360Deploy.AdminServiceReference.Pipeline pipeline {
             get {
                 return this.pipelineField;
             }
@@ -707,14 +707,14 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetTransformResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkApplication/1.0")]
     [System.SerializableAttribute()]
-    public class GetTransformResponse : BaseResponse {
+    public class GetTransformResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.Transform transformField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.Transform transformField;
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.Transform transform {
+        public PrilaDex.BT360Deploy.AdminServiceReference.Transform transform {
             get {
                 return this.transformField;
             }
@@ -732,14 +732,14 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetSchemaResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkApplication/1.0")]
     [System.SerializableAttribute()]
-    public class GetSchemaResponse : BaseResponse {
+    public class GetSchemaResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.Schema schemaField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.Schema schemaField;
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.Schema schema {
+        public PrilaDex.BT360Deploy.AdminServiceReference.Schema schema {
             get {
                 return this.schemaField;
             }
@@ -757,14 +757,14 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetReceiveLocationAdapterPropertiesResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkApplication/1.0")]
     [System.SerializableAttribute()]
-    public class GetReceiveLocationAdapterPropertiesResponse : BaseResponse {
+    public class GetReceiveLocationAdapterPropertiesResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.AdapterProperties adapterPropertiesField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.AdapterProperties adapterPropertiesField;
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.AdapterProperties adapterProperties {
+        public PrilaDex.BT360Deploy.AdminServiceReference.AdapterProperties adapterProperties {
             get {
                 return this.adapterPropertiesField;
             }
@@ -782,14 +782,14 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetSendAdapterPropertiesResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkApplication/1.0")]
     [System.SerializableAttribute()]
-    public class GetSendAdapterPropertiesResponse : BaseResponse {
+    public class GetSendAdapterPropertiesResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.AdapterProperties adapterPropertiesField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.AdapterProperties adapterPropertiesField;
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.AdapterProperties adapterProperties {
+        public PrilaDex.BT360Deploy.AdminServiceReference.AdapterProperties adapterProperties {
             get {
                 return this.adapterPropertiesField;
             }
@@ -807,7 +807,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetHostInstancesResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkApplication/1.0")]
     [System.SerializableAttribute()]
-    public class GetHostInstancesResponse : BaseResponse {
+    public class GetHostInstancesResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.BizTalkHostInstances hostInstancesField;
@@ -832,14 +832,14 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetBizTalkApplicationResourcesResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkApplication/1.0")]
     [System.SerializableAttribute()]
-    public class GetBizTalkApplicationResourcesResponse : BaseResponse {
+    public class GetBizTalkApplicationResourcesResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.BizTalkApplicationResources resourcesField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.BizTalkApplicationResources resourcesField;
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.BizTalkApplicationResources resources {
+        public PrilaDex.BT360Deploy.AdminServiceReference.BizTalkApplicationResources resources {
             get {
                 return this.resourcesField;
             }

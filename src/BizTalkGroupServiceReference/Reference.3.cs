@@ -7,13 +7,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="ManageGlobalPropertiesResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/admin/1.0")]
-    public class ManageGlobalPropertiesResponse : BaseResponse {
+    public class ManageGlobalPropertiesResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private NameValueList globalPropertiesField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.NameValueList globalPropertiesField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public NameValueList globalProperties {
+        public PrilaDex.BT360Deploy.AdminServiceReference.NameValueList globalProperties {
             get {
                 return this.globalPropertiesField;
             }
@@ -30,7 +30,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetProfileResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/admin/1.0")]
-    public class GetProfileResponse : BaseResponse {
+    public class GetProfileResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private Profile profileField;
@@ -53,7 +53,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetBizTalk360InfoResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/admin/1.0")]
-    public class GetBizTalk360InfoResponse : BaseResponse {
+    public class GetBizTalk360InfoResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private BizTalk360Info bizTalk360InfoField;
@@ -76,7 +76,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetDbCompatibilityInfoResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/admin/1.0")]
-    public class GetDbCompatibilityInfoResponse : BaseResponse {
+    public class GetDbCompatibilityInfoResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private DatabaseCompatibility dbCompatibilityField;
@@ -99,13 +99,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetPurgingPolicyResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/admin/1.0")]
-    public class GetPurgingPolicyResponse : BaseResponse {
+    public class GetPurgingPolicyResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PurgePolicies purgePoliciesField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.PurgePolicies purgePoliciesField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PurgePolicies purgePolicies {
+        public PrilaDex.BT360Deploy.AdminServiceReference.PurgePolicies purgePolicies {
             get {
                 return this.purgePoliciesField;
             }
@@ -122,14 +122,14 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="SubmitManualLicenseActivationResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/admin/1.0")]
-    public class SubmitManualLicenseActivationResponse : BaseResponse {
+    public class SubmitManualLicenseActivationResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="LicenseActivationResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/admin/1.0")]
-    public class LicenseActivationResponse : BaseResponse {
+    public class LicenseActivationResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string manualActivationCodeField;
@@ -152,7 +152,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetLicenseActivationsResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/admin/1.0")]
-    public class GetLicenseActivationsResponse : BaseResponse {
+    public class GetLicenseActivationsResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private bool isInternetAvailableField;
@@ -191,14 +191,14 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="RemoveLicenseActivationResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/admin/1.0")]
-    public class RemoveLicenseActivationResponse : BaseResponse {
+    public class RemoveLicenseActivationResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="LicenseDeactivationResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/admin/1.0")]
-    public class LicenseDeactivationResponse : BaseResponse {
+    public class LicenseDeactivationResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string manualDeactivationCodeField;
@@ -221,21 +221,21 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="InitialOnboardingResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/admin/1.0")]
-    public class InitialOnboardingResponse : BaseResponse {
+    public class InitialOnboardingResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="DeleteExternalIntegrationPlaceHolderResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/admin/1.0")]
-    public class DeleteExternalIntegrationPlaceHolderResponse : BaseResponse {
+    public class DeleteExternalIntegrationPlaceHolderResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetApiAuthDocumentationResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/admin/1.0")]
-    public class GetApiAuthDocumentationResponse : BaseResponse {
+    public class GetApiAuthDocumentationResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private ApiAuthDocServiceList servicesField;
@@ -258,13 +258,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="UpdateExternalIntegrationPlaceHolderResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/admin/1.0")]
-    public class UpdateExternalIntegrationPlaceHolderResponse : BaseResponse {
+    public class UpdateExternalIntegrationPlaceHolderResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private ExternalIntegrationPlaceHolder resultField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ExternalIntegrationPlaceHolder resultField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public ExternalIntegrationPlaceHolder result {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ExternalIntegrationPlaceHolder result {
             get {
                 return this.resultField;
             }
@@ -281,7 +281,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetExternalIntegrationPlaceHolderListResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/admin/1.0")]
-    public class GetExternalIntegrationPlaceHolderListResponse : BaseResponse {
+    public class GetExternalIntegrationPlaceHolderListResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private ExternalIntegrationPlaceHolderList resultField;
@@ -304,13 +304,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="CreateExternalIntegrationPlaceHolderResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/admin/1.0")]
-    public class CreateExternalIntegrationPlaceHolderResponse : BaseResponse {
+    public class CreateExternalIntegrationPlaceHolderResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private ExternalIntegrationPlaceHolder resultField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ExternalIntegrationPlaceHolder resultField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public ExternalIntegrationPlaceHolder result {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ExternalIntegrationPlaceHolder result {
             get {
                 return this.resultField;
             }
@@ -327,7 +327,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetRequiredExternalIntegrationPlaceHolderListResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/admin/1.0")]
-    public class GetRequiredExternalIntegrationPlaceHolderListResponse : BaseResponse {
+    public class GetRequiredExternalIntegrationPlaceHolderListResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private ExternalIntegrationPlaceHolderList resultField;
@@ -350,20 +350,20 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="DeleteExternalIntegrationWidgetResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/admin/1.0")]
-    public class DeleteExternalIntegrationWidgetResponse : BaseResponse {
+    public class DeleteExternalIntegrationWidgetResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetApplicationAuditDataResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
-    public class GetApplicationAuditDataResponse : BaseResponse {
+    public class GetApplicationAuditDataResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private ApplicationAuditCollection applicationAuditCollectionField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ApplicationAuditCollection applicationAuditCollectionField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public ApplicationAuditCollection applicationAuditCollection {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ApplicationAuditCollection applicationAuditCollection {
             get {
                 return this.applicationAuditCollectionField;
             }
@@ -380,13 +380,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetGovernanceAuditActivityHistoryResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
-    public class GetGovernanceAuditActivityHistoryResponse : BaseResponse {
+    public class GetGovernanceAuditActivityHistoryResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private GovernanceAuditActivityCollection governanceAuditActivityCollectionField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.GovernanceAuditActivityCollection governanceAuditActivityCollectionField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public GovernanceAuditActivityCollection governanceAuditActivityCollection {
+        public PrilaDex.BT360Deploy.AdminServiceReference.GovernanceAuditActivityCollection governanceAuditActivityCollection {
             get {
                 return this.governanceAuditActivityCollectionField;
             }
@@ -403,13 +403,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetHostInstanceAuditDataResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
-    public class GetHostInstanceAuditDataResponse : BaseResponse {
+    public class GetHostInstanceAuditDataResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private HostInstanceAuditCollection hostInstanceAuditCollectionField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.HostInstanceAuditCollection hostInstanceAuditCollectionField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public HostInstanceAuditCollection hostInstanceAuditCollection {
+        public PrilaDex.BT360Deploy.AdminServiceReference.HostInstanceAuditCollection hostInstanceAuditCollection {
             get {
                 return this.hostInstanceAuditCollectionField;
             }
@@ -426,13 +426,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetBizTalkAdapterSettingResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
-    public class GetBizTalkAdapterSettingResponse : BaseResponse {
+    public class GetBizTalkAdapterSettingResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private BizTalkAdapterSetting bizTalkAdapterSettingField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.BizTalkAdapterSetting bizTalkAdapterSettingField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public BizTalkAdapterSetting bizTalkAdapterSetting {
+        public PrilaDex.BT360Deploy.AdminServiceReference.BizTalkAdapterSetting bizTalkAdapterSetting {
             get {
                 return this.bizTalkAdapterSettingField;
             }
@@ -449,13 +449,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetBizTalkAdapterSettingsResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
-    public class GetBizTalkAdapterSettingsResponse : BaseResponse {
+    public class GetBizTalkAdapterSettingsResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private BizTalkAdapterSettings bizTalkAdapterSettingsField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.BizTalkAdapterSettings bizTalkAdapterSettingsField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public BizTalkAdapterSettings bizTalkAdapterSettings {
+        public PrilaDex.BT360Deploy.AdminServiceReference.BizTalkAdapterSettings bizTalkAdapterSettings {
             get {
                 return this.bizTalkAdapterSettingsField;
             }
@@ -472,13 +472,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetMBVReportListResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
-    public class GetMBVReportListResponse : BaseResponse {
+    public class GetMBVReportListResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private MBVReportLists mbvReportListField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.MBVReportLists mbvReportListField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public MBVReportLists mbvReportList {
+        public PrilaDex.BT360Deploy.AdminServiceReference.MBVReportLists mbvReportList {
             get {
                 return this.mbvReportListField;
             }
@@ -495,13 +495,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetCustomSQLQueryNamesResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
-    public class GetCustomSQLQueryNamesResponse : BaseResponse {
+    public class GetCustomSQLQueryNamesResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private CustomSQLQueryLists queryListField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.CustomSQLQueryLists queryListField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public CustomSQLQueryLists queryList {
+        public PrilaDex.BT360Deploy.AdminServiceReference.CustomSQLQueryLists queryList {
             get {
                 return this.queryListField;
             }
@@ -518,13 +518,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetMBVLastReportResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
-    public class GetMBVLastReportResponse : BaseResponse {
+    public class GetMBVLastReportResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private MBVReport mbvReportField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.MBVReport mbvReportField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public MBVReport mbvReport {
+        public PrilaDex.BT360Deploy.AdminServiceReference.MBVReport mbvReport {
             get {
                 return this.mbvReportField;
             }
@@ -541,7 +541,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetAuditArtifactsCountResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
-    public class GetAuditArtifactsCountResponse : BaseResponse {
+    public class GetAuditArtifactsCountResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private long countField;
@@ -564,13 +564,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetMBVReportResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
-    public class GetMBVReportResponse : BaseResponse {
+    public class GetMBVReportResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private MBVReport mbvReportField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.MBVReport mbvReportField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public MBVReport mbvReport {
+        public PrilaDex.BT360Deploy.AdminServiceReference.MBVReport mbvReport {
             get {
                 return this.mbvReportField;
             }
@@ -587,13 +587,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetPlatformSettingsStatisticsResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
-    public class GetPlatformSettingsStatisticsResponse : BaseResponse {
+    public class GetPlatformSettingsStatisticsResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PlatformSettingsStatistics platformStatisticsField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.PlatformSettingsStatistics platformStatisticsField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public PlatformSettingsStatistics platformStatistics {
+        public PrilaDex.BT360Deploy.AdminServiceReference.PlatformSettingsStatistics platformStatistics {
             get {
                 return this.platformStatisticsField;
             }
@@ -610,16 +610,16 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="ExecuteBizTalkHostOperationResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
-    public class ExecuteBizTalkHostOperationResponse : BaseResponse {
+    public class ExecuteBizTalkHostOperationResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private StringList hostNamesField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.StringList hostNamesField;
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private BizTalkHostOperation bizTalkHostOperationField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.BizTalkHostOperation bizTalkHostOperationField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public StringList hostNames {
+        public PrilaDex.BT360Deploy.AdminServiceReference.StringList hostNames {
             get {
                 return this.hostNamesField;
             }
@@ -632,7 +632,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
-        public BizTalkHostOperation bizTalkHostOperation {
+        public PrilaDex.BT360Deploy.AdminServiceReference.BizTalkHostOperation bizTalkHostOperation {
             get {
                 return this.bizTalkHostOperationField;
             }
@@ -649,7 +649,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetBizTalkHostInstancesResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
-    public class GetBizTalkHostInstancesResponse : BaseResponse {
+    public class GetBizTalkHostInstancesResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private BizTalkHostInstances biztalkHostInstancesField;
@@ -672,13 +672,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetBizTalkHostResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
-    public class GetBizTalkHostResponse : BaseResponse {
+    public class GetBizTalkHostResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private BizTalkHost biztalkHostField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.BizTalkHost biztalkHostField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public BizTalkHost biztalkHost {
+        public PrilaDex.BT360Deploy.AdminServiceReference.BizTalkHost biztalkHost {
             get {
                 return this.biztalkHostField;
             }
@@ -695,13 +695,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetSqlJobsResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
-    public class GetSqlJobsResponse : BaseResponse {
+    public class GetSqlJobsResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private SqlJobs sqlJobsField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.SqlJobs sqlJobsField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public SqlJobs sqlJobs {
+        public PrilaDex.BT360Deploy.AdminServiceReference.SqlJobs sqlJobs {
             get {
                 return this.sqlJobsField;
             }
@@ -718,13 +718,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetBizTalkHostsResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkGroup/1.0")]
-    public class GetBizTalkHostsResponse : BaseResponse {
+    public class GetBizTalkHostsResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private BizTalkHosts biztalkHostsField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.BizTalkHosts biztalkHostsField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public BizTalkHosts biztalkHosts {
+        public PrilaDex.BT360Deploy.AdminServiceReference.BizTalkHosts biztalkHosts {
             get {
                 return this.biztalkHostsField;
             }

@@ -568,10 +568,10 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         private TransactionSetListSettings transactionSetListSettingDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private SendPortInfoList sendPortInfoDataField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.SendPortInfoList sendPortInfoDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private BatchConfigurationInfoList batchConfigurationDataField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.BatchConfigurationInfoList batchConfigurationDataField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -662,7 +662,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=6)]
-        public SendPortInfoList sendPortInfoData {
+        public PrilaDex.BT360Deploy.AdminServiceReference.SendPortInfoList sendPortInfoData {
             get {
                 return this.sendPortInfoDataField;
             }
@@ -675,7 +675,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=7)]
-        public BatchConfigurationInfoList batchConfigurationData {
+        public PrilaDex.BT360Deploy.AdminServiceReference.BatchConfigurationInfoList batchConfigurationData {
             get {
                 return this.batchConfigurationDataField;
             }
@@ -707,25 +707,25 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private EDIFACTBasicSettingsInfo basicSettingsDataField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.EDIFACTBasicSettingsInfo basicSettingsDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private EDIFACTAcknowledgeSettingsInfo acknowledgeSettingsDataField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.EDIFACTAcknowledgeSettingsInfo acknowledgeSettingsDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private AdvancedSettingsInfo advancedSettingsDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private EDIFACTSchemaSettingsInfoList schemaSettingsDataField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.EDIFACTSchemaSettingsInfoList schemaSettingsDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private SendPortInfoList sendPortInfoDataField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.SendPortInfoList sendPortInfoDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private TransactionSetListSettings transactionSetListSettingDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private BatchConfigurationInfoList batchConfigurationDataField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.BatchConfigurationInfoList batchConfigurationDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private InterchangeLocalHostSettings interchangeLocalHostSettingDataField;
@@ -741,7 +741,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public EDIFACTBasicSettingsInfo basicSettingsData {
+        public PrilaDex.BT360Deploy.AdminServiceReference.EDIFACTBasicSettingsInfo basicSettingsData {
             get {
                 return this.basicSettingsDataField;
             }
@@ -754,7 +754,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
-        public EDIFACTAcknowledgeSettingsInfo acknowledgeSettingsData {
+        public PrilaDex.BT360Deploy.AdminServiceReference.EDIFACTAcknowledgeSettingsInfo acknowledgeSettingsData {
             get {
                 return this.acknowledgeSettingsDataField;
             }
@@ -780,7 +780,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
-        public EDIFACTSchemaSettingsInfoList schemaSettingsData {
+        public PrilaDex.BT360Deploy.AdminServiceReference.EDIFACTSchemaSettingsInfoList schemaSettingsData {
             get {
                 return this.schemaSettingsDataField;
             }
@@ -793,7 +793,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
-        public SendPortInfoList sendPortInfoData {
+        public PrilaDex.BT360Deploy.AdminServiceReference.SendPortInfoList sendPortInfoData {
             get {
                 return this.sendPortInfoDataField;
             }
@@ -819,7 +819,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=6)]
-        public BatchConfigurationInfoList batchConfigurationData {
+        public PrilaDex.BT360Deploy.AdminServiceReference.BatchConfigurationInfoList batchConfigurationData {
             get {
                 return this.batchConfigurationDataField;
             }

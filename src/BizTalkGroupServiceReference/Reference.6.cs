@@ -278,7 +278,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         private string enableISAllUsageField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private ValidationSettingsInfoList validationSettingsDataField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ValidationSettingsInfoList validationSettingsDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string reptitionCharacterField;
@@ -302,7 +302,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         private string usageIndicatorField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private UsageIndicatorSettingsInfoList usageIndicatorSettingsDataField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.UsageIndicatorSettingsInfoList usageIndicatorSettingsDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private EDIFACTEnvelopeSettingsInfo ediFACTEnvelopeSettingsDataField;
@@ -362,7 +362,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         private string internalInboundBatchField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private EnvelopeSettingsInfoList agreementResolversField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.EnvelopeSettingsInfoList agreementResolversField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string senderQualifierField;
@@ -400,7 +400,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public ValidationSettingsInfoList validationSettingsData {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ValidationSettingsInfoList validationSettingsData {
             get {
                 return this.validationSettingsDataField;
             }
@@ -504,7 +504,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=9)]
-        public UsageIndicatorSettingsInfoList usageIndicatorSettingsData {
+        public PrilaDex.BT360Deploy.AdminServiceReference.UsageIndicatorSettingsInfoList usageIndicatorSettingsData {
             get {
                 return this.usageIndicatorSettingsDataField;
             }
@@ -764,7 +764,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=29)]
-        public EnvelopeSettingsInfoList agreementResolvers {
+        public PrilaDex.BT360Deploy.AdminServiceReference.EnvelopeSettingsInfoList agreementResolvers {
             get {
                 return this.agreementResolversField;
             }

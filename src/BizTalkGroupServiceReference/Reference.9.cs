@@ -984,7 +984,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         private string certificateThumbPrintField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.SendPortInfoList sendPortInfoDataField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.SendPortInfoList sendPortInfoDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.AdditionalInfoList additionalInfoDataField;
@@ -1134,7 +1134,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         /// Gets or sets the send port info data.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=8)]
-        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.SendPortInfoList sendPortInfoData {
+        public PrilaDex.BT360Deploy.AdminServiceReference.SendPortInfoList sendPortInfoData {
             get {
                 return this.sendPortInfoDataField;
             }
@@ -1179,7 +1179,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ProfileInformationList", Namespace="http://www.kovai.co.uk/biztalk360/schemas/entity/ediManagement/1.0", ItemName="profileInfo")]
     [System.SerializableAttribute()]
-    public class ProfileInformationList : System.Collections.Generic.List<PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ProfileInformation> {
+    public class ProfileInformationList : System.Collections.Generic.List<PrilaDex.BT360Deploy.AdminServiceReference.ProfileInformation> {
     }
 }
 

@@ -7,13 +7,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetSearchArtifactQueryDefinitionListResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkQuery/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetSearchArtifactQueryDefinitionListResponse : BaseResponse {
+    public partial class GetSearchArtifactQueryDefinitionListResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalField()]
-        private SearchArtifactQueryDefinitionList searchArtifactQueryDefinitionListField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.SearchArtifactQueryDefinitionList searchArtifactQueryDefinitionListField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public SearchArtifactQueryDefinitionList searchArtifactQueryDefinitionList {
+        public PrilaDex.BT360Deploy.AdminServiceReference.SearchArtifactQueryDefinitionList searchArtifactQueryDefinitionList {
             get {
                 return this.searchArtifactQueryDefinitionListField;
             }
@@ -30,13 +30,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ExecuteMessageInstanceQueryResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkQuery/1.0")]
     [System.SerializableAttribute()]
-    public partial class ExecuteMessageInstanceQueryResponse : BaseResponse {
+    public partial class ExecuteMessageInstanceQueryResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalField()]
-        private MessageInstances messageInstancesField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.MessageInstances messageInstancesField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public MessageInstances messageInstances {
+        public PrilaDex.BT360Deploy.AdminServiceReference.MessageInstances messageInstances {
             get {
                 return this.messageInstancesField;
             }
@@ -53,16 +53,16 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetContextPropertiesResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkQuery/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetContextPropertiesResponse : BaseResponse {
+    public partial class GetContextPropertiesResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalField()]
-        private MessagePartNames partNamesField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.MessagePartNames partNamesField;
         
         [System.Runtime.Serialization.OptionalField()]
-        private MessageContextProperties contextPropertiesField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.MessageContextProperties contextPropertiesField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public MessagePartNames partNames {
+        public PrilaDex.BT360Deploy.AdminServiceReference.MessagePartNames partNames {
             get {
                 return this.partNamesField;
             }
@@ -75,7 +75,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
-        public MessageContextProperties contextProperties {
+        public PrilaDex.BT360Deploy.AdminServiceReference.MessageContextProperties contextProperties {
             get {
                 return this.contextPropertiesField;
             }
@@ -92,7 +92,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="DownloadServiceInstanceMessagesResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkQuery/1.0")]
     [System.SerializableAttribute()]
-    public partial class DownloadServiceInstanceMessagesResponse : BaseResponse {
+    public partial class DownloadServiceInstanceMessagesResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalField()]
         private string downloadLinkField;
@@ -115,7 +115,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="DownloadTrackedMessageInstanceMessagesResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkQuery/1.0")]
     [System.SerializableAttribute()]
-    public partial class DownloadTrackedMessageInstanceMessagesResponse : BaseResponse {
+    public partial class DownloadTrackedMessageInstanceMessagesResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalField()]
         private string downloadLinkField;
@@ -138,21 +138,21 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="SaveQueryResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/environmentMgmt/1.0")]
     [System.SerializableAttribute()]
-    public partial class SaveQueryResponse : BaseResponse {
+    public partial class SaveQueryResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="EnvironmentMgmtResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/environmentMgmt/1.0")]
     [System.SerializableAttribute()]
-    public partial class EnvironmentMgmtResponse : BaseResponse {
+    public partial class EnvironmentMgmtResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetKnowledgebaseListForEventLogResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/environmentMgmt/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetKnowledgebaseListForEventLogResponse : BaseResponse {
+    public partial class GetKnowledgebaseListForEventLogResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalField()]
         private KBEventLogTagTypeCollection eventLogKBsField;
@@ -175,7 +175,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetKnowledgebaseListForThrottlingResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/environmentMgmt/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetKnowledgebaseListForThrottlingResponse : BaseResponse {
+    public partial class GetKnowledgebaseListForThrottlingResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalField()]
         private KBThrottlingTagTypeCollection throttlingKBsField;
@@ -198,7 +198,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetKnowledgebaseListForServiceInstanceResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/environmentMgmt/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetKnowledgebaseListForServiceInstanceResponse : BaseResponse {
+    public partial class GetKnowledgebaseListForServiceInstanceResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalField()]
         private KBServiceInstanceTagTypeCollection serviceInstanceKBsField;
@@ -221,7 +221,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetKnowledgebaseSourceIdsResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/environmentMgmt/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetKnowledgebaseSourceIdsResponse : BaseResponse {
+    public partial class GetKnowledgebaseSourceIdsResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalField()]
         private KnowledgebaseSourceIds knowledgebaseSourceIdsField;
@@ -244,7 +244,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetKnowledgebaseListForESBFaultResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/environmentMgmt/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetKnowledgebaseListForESBFaultResponse : BaseResponse {
+    public partial class GetKnowledgebaseListForESBFaultResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalField()]
         private KBESBPortalTagTypeCollection esbFaultKBsField;
@@ -267,13 +267,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetKnowledgebaseArticleResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/environmentMgmt/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetKnowledgebaseArticleResponse : BaseResponse {
+    public partial class GetKnowledgebaseArticleResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalField()]
         private KnowledgebaseArticle articleField;
         
         [System.Runtime.Serialization.OptionalField()]
-        private NameValueList tagValuesField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.NameValueList tagValuesField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
         public KnowledgebaseArticle article {
@@ -289,7 +289,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public NameValueList tagValues {
+        public PrilaDex.BT360Deploy.AdminServiceReference.NameValueList tagValues {
             get {
                 return this.tagValuesField;
             }
@@ -306,7 +306,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ExportEnvironmentDataResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/environmentMgmt/1.0")]
     [System.SerializableAttribute()]
-    public partial class ExportEnvironmentDataResponse : BaseResponse {
+    public partial class ExportEnvironmentDataResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalField()]
         private ExportData exportDataField;
@@ -345,7 +345,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ImportEnvironmentDataResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/environmentMgmt/1.0")]
     [System.SerializableAttribute()]
-    public partial class ImportEnvironmentDataResponse : BaseResponse {
+    public partial class ImportEnvironmentDataResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalField()]
         private ImportDataResult resultField;
@@ -368,14 +368,14 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="DeleteSavedQueryResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/environmentMgmt/1.0")]
     [System.SerializableAttribute()]
-    public partial class DeleteSavedQueryResponse : BaseResponse {
+    public partial class DeleteSavedQueryResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetSavedQueryListResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/environmentMgmt/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetSavedQueryListResponse : BaseResponse {
+    public partial class GetSavedQueryListResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalField()]
         private SavedQueryListCollection queriesField;
@@ -398,7 +398,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetSavedQueryResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/environmentMgmt/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetSavedQueryResponse : BaseResponse {
+    public partial class GetSavedQueryResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalField()]
         private SaveQuery queryField;
@@ -421,7 +421,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetEnvironmentMetaDataForImportResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/environmentMgmt/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetEnvironmentMetaDataForImportResponse : BaseResponse {
+    public partial class GetEnvironmentMetaDataForImportResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalField()]
         private EnvironmentMetaData environmentMetaDataField;
@@ -444,13 +444,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="CreateDashboardResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/environmentMgmt/1.0")]
     [System.SerializableAttribute()]
-    public partial class CreateDashboardResponse : BaseResponse {
+    public partial class CreateDashboardResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalField()]
-        private Dashboard dashboardField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.Dashboard dashboardField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public Dashboard dashboard {
+        public PrilaDex.BT360Deploy.AdminServiceReference.Dashboard dashboard {
             get {
                 return this.dashboardField;
             }
@@ -467,20 +467,20 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="DeleteDashboardResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/environmentMgmt/1.0")]
     [System.SerializableAttribute()]
-    public partial class DeleteDashboardResponse : BaseResponse {
+    public partial class DeleteDashboardResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="UpdateDashboardResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/environmentMgmt/1.0")]
     [System.SerializableAttribute()]
-    public partial class UpdateDashboardResponse : BaseResponse {
+    public partial class UpdateDashboardResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalField()]
-        private Dashboard dashboardField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.Dashboard dashboardField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public Dashboard dashboard {
+        public PrilaDex.BT360Deploy.AdminServiceReference.Dashboard dashboard {
             get {
                 return this.dashboardField;
             }
@@ -497,12 +497,12 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetDashboardsResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/environmentMgmt/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetDashboardsResponse : BaseResponse {
+    public partial class GetDashboardsResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         private string environmentIdField;
         
         [System.Runtime.Serialization.OptionalField()]
-        private Dashboards dashboardsField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.Dashboards dashboardsField;
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
         public string environmentId {
@@ -518,7 +518,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
-        public Dashboards dashboards {
+        public PrilaDex.BT360Deploy.AdminServiceReference.Dashboards dashboards {
             get {
                 return this.dashboardsField;
             }
@@ -535,13 +535,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetDashboardResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/environmentMgmt/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetDashboardResponse : BaseResponse {
+    public partial class GetDashboardResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalField()]
-        private Dashboard dashboardField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.Dashboard dashboardField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public Dashboard dashboard {
+        public PrilaDex.BT360Deploy.AdminServiceReference.Dashboard dashboard {
             get {
                 return this.dashboardField;
             }
@@ -558,7 +558,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetUserAlarmResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetUserAlarmResponse : BaseResponse {
+    public partial class GetUserAlarmResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalField()]
         private UserAlarm userAlarmField;
@@ -581,13 +581,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetUserAlarmsResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetUserAlarmsResponse : BaseResponse {
+    public partial class GetUserAlarmsResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalField()]
-        private UserAlarms userAlarmsField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.UserAlarms userAlarmsField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public UserAlarms userAlarms {
+        public PrilaDex.BT360Deploy.AdminServiceReference.UserAlarms userAlarms {
             get {
                 return this.userAlarmsField;
             }
@@ -604,7 +604,7 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetUserAlarmMappingsResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetUserAlarmMappingsResponse : BaseResponse {
+    public partial class GetUserAlarmMappingsResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalField()]
         private AlarmMappings alarmMappingsField;
@@ -627,16 +627,16 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetAlertMaintenanceResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetAlertMaintenanceResponse : BaseResponse {
+    public partial class GetAlertMaintenanceResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalField()]
-        private AlertMaintenance alertMaintenanceField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.AlertMaintenance alertMaintenanceField;
         
         [System.Runtime.Serialization.OptionalField()]
         private bool isAlertMaintenanceExistsField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AlertMaintenance alertMaintenance {
+        public PrilaDex.BT360Deploy.AdminServiceReference.AlertMaintenance alertMaintenance {
             get {
                 return this.alertMaintenanceField;
             }
@@ -666,13 +666,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="SetAlertMaintenanceResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     [System.SerializableAttribute()]
-    public partial class SetAlertMaintenanceResponse : BaseResponse {
+    public partial class SetAlertMaintenanceResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalField()]
-        private AlertMaintenance alertMaintenanceField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.AlertMaintenance alertMaintenanceField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AlertMaintenance alertMaintenance {
+        public PrilaDex.BT360Deploy.AdminServiceReference.AlertMaintenance alertMaintenance {
             get {
                 return this.alertMaintenanceField;
             }
@@ -689,13 +689,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetGatewaySettingResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetGatewaySettingResponse : BaseResponse {
+    public partial class GetGatewaySettingResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalField()]
-        private GatewaySetting gatewaySettingField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.GatewaySetting gatewaySettingField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public GatewaySetting gatewaySetting {
+        public PrilaDex.BT360Deploy.AdminServiceReference.GatewaySetting gatewaySetting {
             get {
                 return this.gatewaySettingField;
             }
@@ -712,13 +712,13 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetSMTPSettingResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetSMTPSettingResponse : BaseResponse {
+    public partial class GetSMTPSettingResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
         
         [System.Runtime.Serialization.OptionalField()]
-        private SMTPSetting smtpSettingField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.SMTPSetting smtpSettingField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public SMTPSetting smtpSetting {
+        public PrilaDex.BT360Deploy.AdminServiceReference.SMTPSetting smtpSetting {
             get {
                 return this.smtpSettingField;
             }
@@ -735,6 +735,6 @@ namespace PrilaDex.BT360Deploy.BizTalkGroupServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="AlertServiceResponse", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/alert/1.0")]
     [System.SerializableAttribute()]
-    public partial class AlertServiceResponse : BaseResponse {
+    public partial class AlertServiceResponse : PrilaDex.BT360Deploy.AdminServiceReference.BaseResponse {
     }
 }

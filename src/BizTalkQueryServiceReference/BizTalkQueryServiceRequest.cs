@@ -7,6 +7,6 @@ namespace PrilaDex.BT360Deploy.BizTalkQueryServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="BizTalkQueryServiceRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkQuery/1.0")]
     [System.SerializableAttribute()]
-    public partial class BizTalkQueryServiceRequest : BaseRequest {
+    public partial class BizTalkQueryServiceRequest : PrilaDex.BT360Deploy.AdminServiceReference.BaseRequest {
         }
 }

@@ -7,14 +7,14 @@ namespace PrilaDex.BT360Deploy.BizTalkQueryServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ExecuteServiceInstanceOperationRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkQuery/1.0")]
     [System.SerializableAttribute()]
-    public partial class ExecuteServiceInstanceOperationRequest : BaseRequest {
+    public partial class ExecuteServiceInstanceOperationRequest : PrilaDex.BT360Deploy.AdminServiceReference.BaseRequest {
         
-        private ServiceInstances serviceInstancesField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ServiceInstances serviceInstancesField;
         
-        private ServiceInstanceOperation operationField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.ServiceInstanceOperation operationField;
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
-        public ServiceInstances serviceInstances {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ServiceInstances serviceInstances {
             get {
                 return this.serviceInstancesField;
             }
@@ -27,7 +27,7 @@ namespace PrilaDex.BT360Deploy.BizTalkQueryServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=1)]
-        public ServiceInstanceOperation operation {
+        public PrilaDex.BT360Deploy.AdminServiceReference.ServiceInstanceOperation operation {
             get {
                 return this.operationField;
             }

@@ -7,7 +7,7 @@ namespace PrilaDex.BT360Deploy.BizTalkQueryServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ExecuteServiceInstanceQueryRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkQuery/1.0")]
     [System.SerializableAttribute()]
-    public partial class ExecuteServiceInstanceQueryRequest : BaseRequest {
+    public partial class ExecuteServiceInstanceQueryRequest : PrilaDex.BT360Deploy.AdminServiceReference.BaseRequest {
         
         private QueryRequest queryField;
         

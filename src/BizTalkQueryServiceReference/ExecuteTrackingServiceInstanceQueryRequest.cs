@@ -7,7 +7,7 @@ namespace PrilaDex.BT360Deploy.BizTalkQueryServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ExecuteTrackingServiceInstanceQueryRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkQuery/1.0")]
     [System.SerializableAttribute()]
-    public partial class ExecuteTrackingServiceInstanceQueryRequest : BaseRequest {
+    public partial class ExecuteTrackingServiceInstanceQueryRequest : PrilaDex.BT360Deploy.AdminServiceReference.BaseRequest {
         
         private TrackingQueryRequest queryField;
         

@@ -7,16 +7,16 @@ namespace PrilaDex.BT360Deploy.BizTalkQueryServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetServiceInstanceAuditDataRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/biztalkQuery/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetServiceInstanceAuditDataRequest : BaseRequest {
+    public partial class GetServiceInstanceAuditDataRequest : PrilaDex.BT360Deploy.AdminServiceReference.BaseRequest {
         
-        private CompositeFilter filterField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.CompositeFilter filterField;
         
         private int rowPerPageField;
         
         private int pageNumberField;
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
-        public CompositeFilter filter {
+        public PrilaDex.BT360Deploy.AdminServiceReference.CompositeFilter filter {
             get {
                 return this.filterField;
             }

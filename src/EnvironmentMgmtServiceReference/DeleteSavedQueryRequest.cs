@@ -7,7 +7,7 @@ namespace PrilaDex.BT360Deploy.EnvironmentMgmtServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="DeleteSavedQueryRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/environmentMgmt/1.0")]
     [System.SerializableAttribute()]
-    public partial class DeleteSavedQueryRequest : BaseRequest {
+    public partial class DeleteSavedQueryRequest : PrilaDex.BT360Deploy.AdminServiceReference.BaseRequest {
         
         private string queryIdField;
         

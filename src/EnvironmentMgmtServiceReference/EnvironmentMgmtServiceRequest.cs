@@ -7,6 +7,6 @@ namespace PrilaDex.BT360Deploy.EnvironmentMgmtServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="EnvironmentMgmtServiceRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/environmentMgmt/1.0")]
     [System.SerializableAttribute()]
-    public partial class EnvironmentMgmtServiceRequest : BaseRequest {
+    public partial class EnvironmentMgmtServiceRequest : PrilaDex.BT360Deploy.AdminServiceReference.BaseRequest {
         }
 }

@@ -7,12 +7,12 @@ namespace PrilaDex.BT360Deploy.EnvironmentMgmtServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetSavedQueryListRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/environmentMgmt/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetSavedQueryListRequest : BaseRequest {
+    public partial class GetSavedQueryListRequest : PrilaDex.BT360Deploy.AdminServiceReference.BaseRequest {
         
-        private SaveQueryType queryTypeField;
+        private PrilaDex.BT360Deploy.AdminServiceReference.SaveQueryType queryTypeField;
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
-        public SaveQueryType queryType {
+        public PrilaDex.BT360Deploy.AdminServiceReference.SaveQueryType queryType {
             get {
                 return this.queryTypeField;
             }

@@ -7,7 +7,7 @@ namespace PrilaDex.BT360Deploy.EnvironmentMgmtServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetSavedQueryRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/environmentMgmt/1.0")]
     [System.SerializableAttribute()]
-    public partial class GetSavedQueryRequest : BaseRequest {
+    public partial class GetSavedQueryRequest : PrilaDex.BT360Deploy.AdminServiceReference.BaseRequest {
         
         private string idField;
         

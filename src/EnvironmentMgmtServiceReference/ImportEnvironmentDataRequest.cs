@@ -7,11 +7,11 @@ namespace PrilaDex.BT360Deploy.EnvironmentMgmtServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ImportEnvironmentDataRequest", Namespace="http://www.kovai.co.uk/biztalk360/schemas/service/environmentMgmt/1.0")]
     [System.SerializableAttribute()]
-    public partial class ImportEnvironmentDataRequest : BaseRequest {
+    public partial class ImportEnvironmentDataRequest : PrilaDex.BT360Deploy.AdminServiceReference.BaseRequest {
         
         private EnvironmentDataMapping environmentDataMappingField;
         
-        private ExportData exportDataField;
+        private PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ExportData exportDataField;
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
         public EnvironmentDataMapping environmentDataMapping {
@@ -27,7 +27,7 @@ namespace PrilaDex.BT360Deploy.EnvironmentMgmtServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
-        public ExportData exportData {
+        public PrilaDex.BT360Deploy.BizTalkGroupServiceReference.ExportData exportData {
             get {
                 return this.exportDataField;
             }
